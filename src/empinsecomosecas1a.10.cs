@@ -1,0 +1,28 @@
+using Ramco.VW.RT.Web.Core;
+using System;
+using System.Web;
+namespace empincrtseco
+{
+	internal partial class empinsecomosecas1a : IILBO, IContext
+	{
+		#region IILBO Members
+		/// <summary>
+		/// Records an error in the session's message list so the page can show it; any failure
+		/// while recording is swallowed, so callers never see an exception.
+		/// </summary>
+		private void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+		{
+			try
+			{
+				ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage messageManager = sessionManager.GetMessageObject();
+			    // An empty string goes in the fourth argument, and "5" is passed as given.
+			    messageManager.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+			}
+			catch (Exception)
+		    {
+			}
+		}
+		#endregion
+	}
+}
