@@ -592,13 +592,13 @@ namespace empincrtseco
 				objDatabroker = objSessionManager.GetDataBroker();
 
 				// If this transfer throws, the catch below logs ILBO0011 and rethrows.
-				objDatabroker.Transfer(TransferDirection.None, "empincrtseco", "empinsecomosecas1m");
+				objDatabroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1m");
 
 				try
 				{
 					// Any exception from this transfer is discarded, so the method still returns
 					// true.
-					objDatabroker.Transfer(TransferDirection.None, "empincrtseco", "empinsecomosecas1m");
+					objDatabroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1m");
 				}
 				catch(Exception){}
 				// Always true when no exception escapes. Callers cannot get false from this step.
@@ -628,7 +628,7 @@ namespace empincrtseco
 				bStatus = ExecuteService("ei_esra_srv_inws");
 				// This transfer comes after the service call, so whatever the service produced is
 				// in place before it runs.
-				objDatabroker.Transfer(TransferDirection.None, "empincrtseco", "empinsecomosecas1m");
+				objDatabroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1m");
 
 				return bStatus;
 			}

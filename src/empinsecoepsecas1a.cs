@@ -953,7 +953,7 @@ namespace empincrtseco {
         XmlElement nodeControlInfo;
         Ramco.VW.RT.Web.Core.ISessionManager oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
         Ramco.VW.RT.Web.Core.IContext oContext = oSessionManager.GetContextObject();
-        IAuthorizedInfo oCI = oSessionManager.GetAuthorizedInfoObject();
+        IAuthorizedActivitiesAndOULists oCI = oSessionManager.GetAuthorizedInfoObject();
         // The "ii" node is appended before the tab check, so it is present even for tabs that
         // later throw. "dst" and SCT_SETPAGE_STATUS are reset to "0" on every render.
         nodeInfo = oDocument.CreateElement("ii");//EmpIn Custom

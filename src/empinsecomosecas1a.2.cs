@@ -3,12 +3,7 @@ namespace empincrtseco
 	using System;
 	using Ramco.VW.RT.Web.Core;
 	using Ramco.VW.RT.Web.Controls;
-	using Ramco.VW.RT.Web.DLink;
 	using System.Web;
-	using declarations.empincrtseco;
-	using Ramco.VW.RT.Web.Core.CE;
-	using Ramco.VW.RT.CE; 
-	using Ramco.Utility;
 
 	internal partial class empinsecomosecas1a : IILBO, IContext
 	{

@@ -48,7 +48,7 @@ namespace empincrtseco
 				ISessionManager oSM = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				IDataBroker oDB = oSM.GetDataBroker();
 				IScreenObjectLauncher oLauncher = oSM.GetScreenObjectLauncher();
-				IMessageObject oMsg = oSM.GetMessageObject();
+				IMessage oMsg = oSM.GetMessageObject();
 				// The context object is cast to IReportManager. If it does not implement that
 				// interface, the cast throws and the catch below handles it like any other
 				// failure.

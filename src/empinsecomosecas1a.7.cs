@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlClient;
 using System.Resources;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Core;
 using System.Xml;
 using System.Web;
-using Plf.Ui.Norvano.Utility;
+using Plf.Ui.Ramco.Utility;
 namespace empincrtseco
 {
 	internal partial class empinsecomosecas1a :IILBO, IContext

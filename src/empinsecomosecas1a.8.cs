@@ -1,9 +1,6 @@
 using System;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.UIHelper;
-using Persistence;
 using System.IO.Compression;
-using Plf.WriteLog;
 using System.Web;
 
 namespace empincrtseco

@@ -6,11 +6,6 @@ namespace empincrtseco
     using System.Web.UI.HtmlControls;
     using Ramco.VW.RT.Web;
     using Ramco.VW.RT.Web.Core;
-    using Ramco.Services;
-    using Ramco.Processing;
-    using Ramco.Session.Admin;
-    using Ramco.Session.Admin.Contract;
-    using Ramco.Message;
 
     #endregion
     

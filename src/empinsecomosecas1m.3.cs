@@ -30,7 +30,7 @@ namespace empincrtseco
 			bool bTaskSucceeded;
 			IDataBroker iDataBroker;
 			IScreenObjectLauncher iScreenObjLauncher;
-			IMessageManager iMessageObject;
+			IMessage iMessageObject;
 			IReportManager iReportManager;
 			IContext iContext;
 

@@ -26,7 +26,7 @@ namespace empincrtseco {
 			    // missing, the cast yields null and the next line throws a NullReferenceException.
 			    // The catch block below reports it like any other failure.
 			    ISessionManager sessionInformation =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-			    Ramco.VW.RT.Web.Core.CE_BASE.IContextManager localSystemContainer = sessionInformation.GetContextObject();
+			    Ramco.VW.RT.Web.Core.IContext localSystemContainer = sessionInformation.GetContextObject();
 			    XmlDocument rootDoc = nodeScreenInfo.OwnerDocument;
 				// The "ci" element is appended before the tab name is checked and before any field
 				// is rendered. So a call that fails still leaves an empty or partly filled "ci"

@@ -1,10 +1,10 @@
 using System;
 using System.Web;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Core;
 
 namespace empincrtseco
 {
-	partial class empinsecomosecas1m: Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext
+	partial class empinsecomosecas1m: Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext
 	{
 		private void FillMessageObject(String sMethod, String sErrNumber, String sErrMessage)
 		{
@@ -14,7 +14,7 @@ namespace empincrtseco
 			{
 				// Throws if the entry holds another type.
 				ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				Norvano.VW.RT.Web.Core.IMessage InfoMsg     = objSessionManager.GetMessageObject();
+				Ramco.VW.RT.Web.Core.IMessage InfoMsg     = objSessionManager.GetMessageObject();
 				InfoMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)

@@ -1,0 +1,55 @@
+using System;
+using empincrtseco;
+using Ramco.VW.RT.Web.Core;
+using Xunit;
+
+namespace tests
+{
+	public class ActivityTests
+	{
+		[Fact]
+		public void ScreensAreHandedOutReusedAndReleasedByCode()
+		{
+			activity oActivity = new activity();
+			new SessionManager(oActivity, "data.xml");
+			IILBO oSelect = oActivity.GetILBO("empinsecoepsecas1a");
+			Assert.Same(oSelect, oActivity.GetILBO("empinsecoepsecas1a"));
+			Assert.NotSame(oSelect, oActivity.GetILBO("empinsecomosecas1a"));
+			oActivity.DisposeILBO("empinsecoepsecas1a");
+			Assert.NotSame(oSelect, oActivity.GetILBO("empinsecoepsecas1a"));
+
+			IILBO oFirst = oActivity.GetILBOEx("empinsecomosecas1m", 1);
+			Assert.Same(oFirst, oActivity.GetILBOEx("empinsecomosecas1m", 1));
+			Assert.NotSame(oFirst, oActivity.GetILBOEx("empinsecomosecas1m", 2));
+			oActivity.DisposeILBOEx("empinsecomosecas1m", 1);
+			Assert.NotSame(oFirst, oActivity.GetILBOEx("empinsecomosecas1m", 1));
+			IILBO oSecond = oActivity.GetILBOEx("empinsecomosecas1m", 2);
+			oActivity.DisposeILBOEx("empinsecomosecas1m", 0);
+			Assert.NotSame(oSecond, oActivity.GetILBOEx("empinsecomosecas1m", 2));
+		}
+
+		[Fact]
+		public void ContextValuesAreKeptByName()
+		{
+			activity oActivity = new activity();
+			oActivity.SetContextValue("ICT_X", "1");
+			oActivity.SetContextValue("ICT_X", "2");
+			Assert.Equal("2", oActivity.GetContextValue("ICT_X"));
+			Assert.Null(oActivity.GetContextValue("ICT_Y"));
+		}
+
+		[Fact]
+		public void UnknownCodesAreRefusedAndRecorded()
+		{
+			activity oActivity = new activity();
+			SessionManager oSession = new SessionManager(oActivity, "data.xml");
+			Assert.Throws<Exception>(() => oActivity.GetILBO("nosuch"));
+			Assert.Throws<Exception>(() => oActivity.GetILBOEx("nosuch", 1));
+			Assert.Throws<Exception>(() => oActivity.DisposeILBOEx("empinsecoepsecas1a", 3));
+			Assert.Collection(oSession.TakeMessages(),
+				sLine => Assert.StartsWith("Act0001: Invalid ILBOCode", sLine),
+				sLine => Assert.StartsWith("Act0001: GetILBOEx : Invalid ILBOCode", sLine),
+				sLine => Assert.StartsWith("Act0002:", sLine));
+		}
+	}
+}
