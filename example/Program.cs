@@ -4,7 +4,8 @@
 //   set <control> <view> <value...>    posted with the next task (UpdateScreenData)
 //   row <control> <row> <view> <value...>
 //   select <control> <row>
-//   task <event>[@control] [details]   UpdateScreenData, PerformTask, then GetTaskData or the URL it got
+//   task <event>[@control] [details]   UpdateScreenData, PerformTask, then GetTaskData, or the URL it got
+//                                      and the values pushed to the launched screen
 //   return <item>=<value> ...          come back from the launched screen with these values
 //   close <ilbo>                       DisposeILBO
 using System;
@@ -116,7 +117,12 @@ namespace example
 			bool bDone = oILBO.PerformTask(sControlID, sEvent, sDetails, out sTargetURL);
 			m_sLastTask = sEvent;
 			if (!string.IsNullOrEmpty(sTargetURL))
-				return "task: " + bDone + "\nurl: " + sTargetURL;
+			{
+				string sPushed = string.Empty;
+				foreach (KeyValuePair<string, string> oValue in m_oSession.GetLaunchedValues())
+					sPushed += " " + oValue.Key + "=" + oValue.Value;
+				return "task: " + bDone + "\nurl: " + sTargetURL + "\npush:" + sPushed;
+			}
 			return "task: " + bDone + "\n" + Render(oNode => oILBO.GetTaskData(string.Empty, sEvent, oNode));
 		}
 

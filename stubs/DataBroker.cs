@@ -32,7 +32,7 @@ namespace Ramco.VW.RT.Web.Core
 		private SessionManager m_oSession;
 		private List<Link> m_oLinks = new List<Link>();
 		private Dictionary<string, Link> m_htPending = new Dictionary<string, Link>();
-		private Link m_oLaunched;
+		internal Link m_oLaunched;
 
 		internal DataBroker(SessionManager oSession)
 		{
@@ -53,6 +53,7 @@ namespace Ramco.VW.RT.Web.Core
 		public string LaunchScreenObject(string sTgtActivity, string sTgtILBO, string sSrcActivity, string sSrcILBO, string sControlID)
 		{
 			Link oLink = m_oLinks.Count == 0 ? null : m_oLinks[m_oLinks.Count - 1];
+			m_oLaunched = null;
 			if (oLink != null && oLink.sTgtActivity == sTgtActivity && oLink.sTgtILBO == sTgtILBO && oLink.sSrcILBO == sSrcILBO)
 			{
 				foreach (Mapping oMapping in oLink.oMappings)

@@ -57,6 +57,12 @@ namespace Ramco.VW.RT.Web.Core
 			m_oDataBroker.Return(htValues);
 		}
 
+		// The values the last launch pushes to its target screen, for the host to show.
+		public IDictionary<string, string> GetLaunchedValues()
+		{
+			return m_oDataBroker.m_oLaunched == null ? new Dictionary<string, string>() : m_oDataBroker.m_oLaunched.htPushed;
+		}
+
 		internal static SessionManager Current
 		{
 			get { return (SessionManager)HttpContext.Current.Session["SessionManager"]; }
