@@ -18,7 +18,7 @@ namespace tests
 			// the stored code chooses the caption with the same item number
 			Assert.Contains(Session.Value("cilborecstatus", "Active"), Session.Control(sAnswer, "cilborecstatus"));
 			Assert.Contains(Session.Value("cilbodateformat", "dd/MM/yyyy"), sAnswer);
-			Assert.Matches("<screen><ii [^>]*ttype=\"NOTHELP\"[^>]*/><dti /><ci>.*</ci><st><mlemployeedetails>", sAnswer);
+			Assert.Matches("<screen><ii [^>]*ttype=\"NOTHELP\"[^>]*/><dlink>.*</dlink><dti /><ci>.*</ci><st><mlemployeedetails>", sAnswer);
 			Assert.EndsWith("url: empincrtseco_empinsecoepsecas1a.htm", sAnswer);
 		}
 

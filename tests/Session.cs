@@ -12,6 +12,11 @@ namespace tests
 	{
 		public static example.Host Start(params string[] sExtraEntries)
 		{
+			return new example.Host(DataFile(sExtraEntries));
+		}
+
+		public static string DataFile(params string[] sExtraEntries)
+		{
 			XmlDocument oData = new XmlDocument();
 			oData.Load("data.xml");
 			foreach (string sEntry in sExtraEntries)
@@ -22,7 +27,7 @@ namespace tests
 			}
 			string sFile = Path.GetTempFileName();
 			oData.Save(sFile);
-			return new example.Host(sFile);
+			return sFile;
 		}
 
 		// The rendered element of one control.
