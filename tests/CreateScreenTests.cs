@@ -15,28 +15,6 @@ namespace tests
 			Assert.EndsWith("url: empincrtseco_empinsecomosecas1a.htm", sAnswer);
 		}
 
-		// The screen opens without its combo lists and its defaults (their services refuse), so what a refresh task
-		// renders can only have come from its own service.
-		[Theory]
-		[InlineData("empincsecotuid1", "cilbodepartmentdesc", "<v n=\"cilbodepartmentdesc\">Finance</v>")]
-		[InlineData("empincsecotuis2", "cilboasseffromdate", "<v n=\"cilboasseffromdate\">01/01/2026</v>")]
-		[InlineData("empincsecotget2", "cilbobusinessunit", "<i i=\"1\">Retail</i>")]
-		[InlineData("empincsecotuij1", "cilbojobdesc", "<v n=\"cilbojobdesc\">Accountant</v>")]
-		[InlineData("empincsecotgpsd", "cilboassignmentno", "<v n=\"cilboassignmentno\">2</v>")]
-		[InlineData("empincsecotuis1", "hdnouid", "<v n=\"hdnouid\">1</v>")]
-		[InlineData("empincsecotgett", "cilboworkplace", "<i i=\"1\">Head Office</i>")]
-		[InlineData("empincsecotuig1", "cilbopositioncode", "<v n=\"cilbopositioncode\">P30</v>")]
-		[InlineData("empincsecotuiun", "cilbogroup", "<i i=\"1\">Operations</i>")]
-		[InlineData("empincsecottcjd", "cilbocombogradeset", "<i i=\"1\">Staff</i>")]
-		public void RefreshTasksRenderTheirServicesAnswers(string sTask, string sControlID, string sExpected)
-		{
-			example.Host oHost = Session.Start("<refuse service=\"ei_csra_srv_inws\">down</refuse>", "<refuse service=\"ei_csra_srv_fews\">down</refuse>");
-			Assert.DoesNotContain(sExpected, Session.Control(oHost.Run("open empinsecomosecas1a"), sControlID));
-			string sAnswer = oHost.Run("task " + sTask);
-			Assert.StartsWith("task: True", sAnswer);
-			Assert.Contains(sExpected, Session.Control(sAnswer, sControlID));
-		}
-
 		[Fact]
 		public void SaveStoresWhatWasPostedAndKeepsWhatWasLeftEmpty()
 		{

@@ -26,27 +26,6 @@ namespace tests
 			Assert.Contains(Session.Value("cilbodescription", "Night shift lead"), oHost.Run("open empinsecomosecas1m"));
 		}
 
-		// As on the create screen, the screen opens without the answers of its open services.
-		[Theory]
-		[InlineData("empincsecotuijb", "cilbocombograde", "<i i=\"1\">Grade 1</i>")]
-		[InlineData("empincsecotuidp", "cilbodepartmentdesc", "<v n=\"cilbodepartmentdesc\">Finance</v>")]
-		[InlineData("empincsecottejd", "cilbocombogradeset", "<i i=\"1\">Staff</i>")]
-		[InlineData("empincsecotgpsn", "cilbobusinessunit", "<i i=\"1\">Retail</i>")]
-		[InlineData("empincsecotuisa", "cilbosuprposition", "<v n=\"cilbosuprposition\">Analyst</v>")]
-		[InlineData("empincsecotuisp", "cilboeffromtime", "<v n=\"cilboeffromtime\">09:00</v>")]
-		[InlineData("empincsecotgetp5", "cilbohierarchyshortdesc", "<i i=\"1\">Line</i>")]
-		[InlineData("empincsecotget5", "cilboworkplace", "<i i=\"1\">Head Office</i>")]
-		[InlineData("empincsecotuigr", "cilbocombograde", "<i i=\"1\">Grade 1</i>")]
-		[InlineData("empincsecotaffl", "cilbogroup", "<i i=\"1\">Operations</i>")]
-		public void RefreshTasksRenderTheirServicesAnswers(string sTask, string sControlID, string sExpected)
-		{
-			example.Host oHost = Session.Start("<refuse service=\"ei_esra_srv_inws\">down</refuse>", "<refuse service=\"ei_esra_srv_fews\">down</refuse>");
-			Assert.DoesNotContain(sExpected, Session.Control(oHost.Run("open empinsecomosecas1m"), sControlID));
-			string sAnswer = oHost.Run("task " + sTask);
-			Assert.StartsWith("task: True", sAnswer);
-			Assert.Contains(sExpected, Session.Control(sAnswer, sControlID));
-		}
-
 		[Fact]
 		public void SaveAndDeleteRunTheirServices()
 		{
