@@ -139,12 +139,10 @@ namespace Ramco.VW.RT.Web.Controls
 	[Serializable]
 	public class Check : ControlBase
 	{
-		internal Dictionary<string, string> m_htContext = new Dictionary<string, string>();
-
 		// CCT_ON_STATE_VALUE and CCT_OFF_STATE_VALUE: the values the box stands for when ticked or not.
+		// Nothing in the stand-in reads them, so they are not kept.
 		public void SetContextValue(string sName, string sValue)
 		{
-			m_htContext[sName] = sValue;
 		}
 	}
 
@@ -235,23 +233,18 @@ namespace Ramco.VW.RT.Web.Controls
 		// Row n (1-based) is m_oRows[n - 1]: a value per column view.
 		internal List<Dictionary<string, string>> m_oRows = new List<Dictionary<string, string>>();
 		internal int m_iSelectedRow;
-		internal int m_iPageRowCount;
-		internal int m_iVisibleRowCount;
-		internal Dictionary<string, string> m_htColumnKinds = new Dictionary<string, string>();
 
+		// Paging and column kinds only matter to a browser's display; the stand-in keeps every row.
 		public void SetPageRowCount(int iRows)
 		{
-			m_iPageRowCount = iRows;
 		}
 
 		public void SetVisibleRowCount(int iRows)
 		{
-			m_iVisibleRowCount = iRows;
 		}
 
 		public void SetColumnProperties(string sColumn, string sKind, string sProperty)
 		{
-			m_htColumnKinds[sColumn] = sKind;
 		}
 
 		public override void Clear()

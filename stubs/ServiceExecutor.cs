@@ -64,7 +64,8 @@ namespace Ramco.VW.RT.Web.Core
 			foreach (Segment oSegment in m_oSegments)
 				Submit(oBackEnd, oSegment);
 			XmlDocument oOut = new XmlDocument();
-			oOut.AppendChild(oOut.CreateElement("out")).Attributes.Append(oOut.CreateAttribute("s")).Value = m_sService;
+			oOut.AppendChild(oOut.CreateElement("out"));
+			oOut.DocumentElement.SetAttribute("s", m_sService);
 			// Rows first, so that a combo has its list items before a single item chooses one of them.
 			foreach (Segment oSegment in m_oSegments)
 			{
