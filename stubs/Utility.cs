@@ -4,8 +4,10 @@
 //   <quicklink ilbo="..." key="QL1" caption="..." activity="..." target="...">
 //     <map item="employeecode" control="cilboempcode" view="cilboempcode"/></quicklink>
 //   <extension ilbo="..." key="cilbojobcode" caption="..." activity="..." target="..."> maps as above </extension>
-// where an extension's key is the control it belongs to. EzReport splits the event details into the
-// report's parameters. CustomURL, DataDrivenTask, MLLaunchState and Glossary answer "nothing configured".
+// where an extension's key is the control it belongs to. A link's data items are found by its key among
+// the screen's links of either kind, its own kind first, since a screen with extensions reads its quick
+// links' items through ControlExtensions. For its own task each renders the controls that the link it
+// last opened maps. EzReport splits the event details into the report's parameters. CustomURL, DataDrivenTask, MLLaunchState and Glossary answer "nothing configured".
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -63,7 +65,7 @@ namespace Plf.Ui.Ramco.Utility
 		private static ControlBase Mapped(string sKind, IILBO oILBO, string sILBO, string sKey, string sItem, out string sViewName)
 		{
 			sViewName = null;
-			XmlElement nodeEntry = Find(sKind, sILBO, sKey);
+			XmlElement nodeEntry = Find(sKind, sILBO, sKey) ?? Find(sKind == "quicklink" ? "extension" : "quicklink", sILBO, sKey);
 			XmlElement nodeMap = nodeEntry == null ? null : (XmlElement)nodeEntry.SelectSingleNode("map[@item='" + sItem + "']");
 			if (nodeMap == null)
 				return null;
@@ -106,6 +108,22 @@ namespace Plf.Ui.Ramco.Utility
 			return true;
 		}
 
+		internal static void Render(string sKind, IILBO oILBO, string sILBO, string sKey, XmlNode nodeControlInfo)
+		{
+			XmlElement nodeEntry = Find(sKind, sILBO, sKey);
+			if (nodeEntry == null)
+				return;
+			List<string> oRendered = new List<string>();
+			foreach (XmlElement nodeMap in nodeEntry.SelectNodes("map"))
+			{
+				string sControlID = nodeMap.GetAttribute("control");
+				if (oRendered.Contains(sControlID))
+					continue;
+				oRendered.Add(sControlID);
+				((ControlBase)oILBO.GetControl(sControlID)).RenderAsXML(RenderType.ctStandard, nodeControlInfo);
+			}
+		}
+
 		internal static string Describe(string sKind, string sILBO)
 		{
 			string sXml = string.Empty;
@@ -119,6 +137,7 @@ namespace Plf.Ui.Ramco.Utility
 	public class DynamicLink
 	{
 		private const string QUICKLINK = "quicklink";
+		private string m_sILBO, m_sKey;
 
 		public bool InitializeLinkData(string sComponent, string sActivity, string sILBO)
 		{
@@ -146,6 +165,8 @@ namespace Plf.Ui.Ramco.Utility
 
 		public bool ExecuteDynamicLinkTask(string sActivity, string sILBO, string sControlID, string sKey, string sDetails, ref string sTargetURL)
 		{
+			m_sILBO = sILBO;
+			m_sKey = sKey;
 			return LinkTable.Open(QUICKLINK, SessionManager.Current.m_oActivity.GetILBO(sILBO), sILBO, sKey, ref sTargetURL);
 		}
 
@@ -164,9 +185,10 @@ namespace Plf.Ui.Ramco.Utility
 			LinkTable.SetDataItem(QUICKLINK, oILBO, sILBO, sLinkID, sDataItemName, sValue);
 		}
 
-		// Quick links in the data file carry no task data, so nothing is added.
 		public void GetTaskData(IILBO oILBO, string sTabName, string sTaskName, XmlNode nodeControlInfo)
 		{
+			if (sTaskName == "tskstdlink")
+				LinkTable.Render(QUICKLINK, oILBO, m_sILBO, m_sKey, nodeControlInfo);
 		}
 
 		public void Clear()
@@ -178,6 +200,7 @@ namespace Plf.Ui.Ramco.Utility
 	public class ControlExtensions
 	{
 		private const string EXTENSION = "extension";
+		private string m_sILBO, m_sKey;
 
 		public bool InitializeCETable(string sComponent, string sActivity, string sILBO, string sTab)
 		{
@@ -186,6 +209,8 @@ namespace Plf.Ui.Ramco.Utility
 
 		public bool ExecuteCETask(IILBO oILBO, string sActivity, string sILBO, string sControlID, string sDetails, ref string sTargetURL)
 		{
+			m_sILBO = sILBO;
+			m_sKey = sControlID;
 			return LinkTable.Open(EXTENSION, oILBO, sILBO, sControlID, ref sTargetURL);
 		}
 
@@ -204,9 +229,10 @@ namespace Plf.Ui.Ramco.Utility
 			LinkTable.SetDataItem(EXTENSION, oILBO, sILBO, sLinkID, sDataItemName, sValue);
 		}
 
-		// Extensions in the data file carry no task data, so nothing is added.
 		public void GetTaskData(IILBO oILBO, string sTabName, string sTaskName, XmlNode nodeControlInfo)
 		{
+			if (sTaskName == "tskstdclink")
+				LinkTable.Render(EXTENSION, oILBO, m_sILBO, m_sKey, nodeControlInfo);
 		}
 
 		public string GetCEIconDetails(string sVersion, string sComponent, string sActivity, string sILBO, string sTab)

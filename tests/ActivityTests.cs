@@ -1,5 +1,7 @@
 using System;
+using System.Xml;
 using empincrtseco;
+using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -26,6 +28,22 @@ namespace tests
 			IILBO oSecond = oActivity.GetILBOEx("empinsecomosecas1m", 2);
 			oActivity.DisposeILBOEx("empinsecomosecas1m", 0);
 			Assert.NotSame(oSecond, oActivity.GetILBOEx("empinsecomosecas1m", 2));
+		}
+
+		[Fact]
+		public void ResetControlsEmptiesTheValuesAndKeepsTheControls()
+		{
+			activity oActivity = new activity();
+			new SessionManager(oActivity, "data.xml");
+			IILBO oScreen = oActivity.GetILBO("empinsecoepsecas1a");
+			string sTargetURL;
+			oScreen.PerformTask(string.Empty, "empincsecotsrch", string.Empty, out sTargetURL);
+			((Edit)oScreen.GetControl("cilboempcode")).SetControlValue("cilboempcode", "E003");
+			oScreen.ResetControls();
+			XmlDocument oDocument = new XmlDocument();
+			oScreen.GetScreenData(string.Empty, oDocument.AppendChild(oDocument.CreateElement("screen")));
+			Assert.Equal("<c n=\"cilboempcode\" t=\"Standard\" />", Session.Control(oDocument.OuterXml, "cilboempcode"));
+			Assert.Equal("<c n=\"mlemployeedetails\" t=\"Multiline\" />", Session.Control(oDocument.OuterXml, "mlemployeedetails"));
 		}
 
 		[Fact]

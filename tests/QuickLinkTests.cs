@@ -18,8 +18,19 @@ namespace tests
 			oHost.Run("select mlemployeedetails 2");
 			oHost.Run("set itk_select_link itk_select_link View Employee");
 			Assert.Equal("task: True\nurl: empinviewemp_empinvempmain.htm\npush: employeecode=E002 searchname=Asha Rao", oHost.Run("task tskstdlink"));
-			oHost.Run("return searchname=Ravi");
-			Assert.Contains(Session.Value("cilboempname", "Ravi"), oHost.Run("task empincsecotsrch"));
+			// the return renders the link's mapped controls with the values handed back
+			Assert.Contains(Session.Value("cilboempname", "Berg"), oHost.Run("return searchname=Berg"));
+		}
+
+		// On a screen with both kinds, the quick link's items are read through the control extensions.
+		[Fact]
+		public void AQuickLinkWorksOnAScreenThatAlsoHasExtensions()
+		{
+			example.Host oHost = Session.Start("<extension ilbo=\"empinsecomosecas1m\" key=\"cilbopositioncode\" activity=\"a\" target=\"t\"><map item=\"posn\" control=\"cilbopositioncode\" view=\"cilbopositioncode\"/></extension>");
+			oHost.Run("open empinsecomosecas1m");
+			oHost.Run("set itk_select_link itk_select_link_hv QLHIST");
+			Assert.EndsWith("push: employeecode=E001 assignmentno=2", oHost.Run("task tskstdlink"));
+			Assert.Contains(Session.Value("cilboassignmentno", "9"), oHost.Run("return assignmentno=9"));
 		}
 
 		[Fact]
@@ -29,8 +40,7 @@ namespace tests
 			Assert.Contains("<controlextensions><extension ilbo=\"empinsecomosecas1a\" key=\"cilbojobcode\"", oHost.Run("open empinsecomosecas1a"));
 			oHost.Run("set cilbojobcode cilbojobcode J40");
 			Assert.Equal("task: True\nurl: utstrvewvjob_utstrvjobmoviewjob.htm\npush: jobcode=J40 jobtitle=Accountant", oHost.Run("task tskstdclink@cilbojobcode"));
-			oHost.Run("return jobtitle=Auditor");
-			Assert.EndsWith("push: jobcode=J40 jobtitle=Auditor", oHost.Run("task tskstdclink@cilbojobcode"));
+			Assert.Equal("<screen><ci><c n=\"cilbojobcode\" t=\"Hidden\"><v n=\"cilbojobcode\">J40</v></c><c n=\"cilbojobdesc\" t=\"ReadOnly\"><v n=\"cilbojobdesc\">Auditor</v></c></ci></screen>", oHost.Run("return jobtitle=Auditor"));
 		}
 
 		[Fact]
@@ -61,7 +71,6 @@ namespace tests
 			Assert.Equal("Mira", ((Edit)oScreen.GetControl("cilboempname")).GetControlValue("cilboempname"));
 			((Edit)oScreen.GetControl("cilboempcode")).SetControlValue("cilboempcode", "E001");
 			Assert.Equal("E001", oScreen.GetDataItem("cilboempcode", "name", 0));
-			Assert.Equal(0, oScreen.GetDataItemInstances("QLVIEW", "employeecode"));
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace tests
 		// The rendered element of one control.
 		public static string Control(string sAnswer, string sControlID)
 		{
-			return Regex.Match(sAnswer, "<c n=\"" + sControlID + "\".*?</c>|<c n=\"" + sControlID + "\"[^>]*/>").Value;
+			return Regex.Match(sAnswer, "<c n=\"" + sControlID + "\"[^>]*/>|<c n=\"" + sControlID + "\".*?</c>").Value;
 		}
 
 		public static string Value(string sView, string sValue)
