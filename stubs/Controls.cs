@@ -1,5 +1,5 @@
 // Stand-in for the web runtime's screen controls (namespace Ramco.VW.RT.Web.Controls), which are not
-// on these machines. A control holds its identity, its display type, its views and a value per view;
+// on these machines. A control holds its identity, its display type and a value per view;
 // a Combo also holds list items per view and a Multiline holds rows and a selected row. RenderAsXML
 // writes a control as one element and UpdateControlData reads the same shape back:
 //   <c n="cilboou" t="Combo"><v n="hcilboou">2</v><l n="hcilboou"><i i="1">1</i></l></c>
@@ -20,19 +20,10 @@ namespace Ramco.VW.RT.Web.Controls
 	}
 
 	[Serializable]
-	internal class ViewInfo
-	{
-		internal bool bVisible;
-		internal string sDataType;
-		internal object oPrecision;
-	}
-
-	[Serializable]
 	public abstract class ControlBase : IControl
 	{
 		internal string m_sIdentity;
 		internal ControlType m_eType;
-		internal Dictionary<string, ViewInfo> m_htViews = new Dictionary<string, ViewInfo>();
 		internal Dictionary<string, string> m_htValues = new Dictionary<string, string>();
 
 		public void SetIdentity(string sIdentity, ControlType eType)
@@ -41,12 +32,13 @@ namespace Ramco.VW.RT.Web.Controls
 			m_eType = eType;
 		}
 
+		// A view's visibility, data type and precision only matter to a browser's display; nothing in
+		// the stand-in reads them, so they are not kept.
 		public void AddView(string sViewName, bool bVisible, string sDataType, string sFormat, object oPrecision)
 		{
-			m_htViews[sViewName] = new ViewInfo { bVisible = bVisible, sDataType = sDataType, oPrecision = oPrecision };
 		}
 
-		// Drops values and identity; the views stay.
+		// Drops values and identity.
 		public virtual void Clear()
 		{
 			m_htValues.Clear();
