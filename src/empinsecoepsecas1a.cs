@@ -966,7 +966,7 @@ namespace empincrtseco {
             // The HELP type is copied into this screen's context only once. This requires a parent
             // screen and no type recorded yet, so a help screen keeps its mode across later
             // requests.
-            if(((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP")&& (GetContextValue("ICT_PARENTILBO") != null)&& (oContext.GetContextValue("ICT_HELPTASK_TYPE") == null)) 
+            if(((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP")&& (GetContextValue("ICT_PARENTILBO") != null)&& (GetContextValue("ICT_HELPTASK_TYPE") == null)) 
             {
               SetContextValue("ICT_HELPTASK_TYPE",oContext.GetContextValue("SCT_LASTTASK_TYPE"));
             }

@@ -46,7 +46,7 @@ namespace empincrtseco
                     // copied into this page's own context once. The null check on
                     // ICT_HELPTASK_TYPE keeps an already decided value from being overwritten on
                     // later builds.
-                    if (((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null) && ((string)oContext.GetContextValue("ICT_HELPTASK_TYPE") == null))
+                    if (((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null) && ((string)GetContextValue("ICT_HELPTASK_TYPE") == null))
                     {
                         SetContextValue("ICT_HELPTASK_TYPE", (string)oContext.GetContextValue("SCT_LASTTASK_TYPE"));
                     }

@@ -55,7 +55,7 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 			// ILBO. It is recorded only the first time, while ICT_HELPTASK_TYPE is still null.
 			if (((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null))
 				{
-				if (oContext.GetContextValue("ICT_HELPTASK_TYPE") == null )
+				if (GetContextValue("ICT_HELPTASK_TYPE") == null )
 					this.SetContextValue("ICT_HELPTASK_TYPE",oContext.GetContextValue("SCT_LASTTASK_TYPE"));
 				}
 			if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")

@@ -46,6 +46,32 @@ namespace tests
 			Assert.Equal("<c n=\"mlemployeedetails\" t=\"Multiline\" />", Session.Control(oDocument.OuterXml, "mlemployeedetails"));
 		}
 
+		// A child screen takes the HELP type of the launch that opens it once, on its first render,
+		// and keeps the type it has after that.
+		[Fact]
+		public void AHelpLaunchSetsOnlyAChildScreenRenderedAfterIt()
+		{
+			activity oActivity = new activity();
+			new SessionManager(oActivity, "data.xml");
+			Func<string, string> Render = sILBO =>
+			{
+				IILBO oScreen = oActivity.GetILBO(sILBO);
+				((IContext)oScreen).SetContextValue("ICT_PARENTILBO", "empinsecoepsecas1a");
+				XmlDocument oDocument = new XmlDocument();
+				oScreen.GetScreenData(string.Empty, oDocument.AppendChild(oDocument.CreateElement("screen")));
+				return ((XmlElement)oDocument.SelectSingleNode("screen/ii")).GetAttribute("ttype");
+			};
+			Assert.Equal("NOTHELP", Render("empinsecomosecas1a"));
+			Assert.Equal("NOTHELP", Render("empinsecoepsecas1a"));
+			string sTargetURL;
+			Assert.True(oActivity.GetILBO("empinsecomosecas1a").PerformTask(string.Empty, "empincsecohdept", string.Empty, out sTargetURL));
+			Assert.Equal("NOTHELP", Render("empinsecomosecas1a"));
+			Assert.Equal("NOTHELP", Render("empinsecoepsecas1a"));
+			oActivity.DisposeILBO("empinsecoepsecas1a");
+			Assert.Equal("HELP", Render("empinsecoepsecas1a"));
+			Assert.Equal("HELP", Render("empinsecoepsecas1a"));
+		}
+
 		[Fact]
 		public void ContextValuesAreKeptByName()
 		{
