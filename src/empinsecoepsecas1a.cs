@@ -543,7 +543,7 @@ namespace empincrtseco {
         {
           SetContextValue("ICT_DYNAMIC_EVENTNAME",string.Empty);
         }
-        long lServiceContractID = 0;
+        long lLinkID = 0;
         bool bCallService = false;
         Ramco.VW.RT.Web.Core.ISessionManager oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
         IDataBroker oDBroker = oSessionManager.GetDataBroker();
@@ -558,7 +558,7 @@ namespace empincrtseco {
             oContext.SetContextValue("SCT_LASTTASK_TYPE" ,"LINK");
             // The last argument is the link id for this report link. Each SubscribeLink call uses
             // its own id, and the launched screen must know the same id.
-            lServiceContractID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "ezreports","ezreports","12429");
+            lLinkID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "ezreports","ezreports","12429");
             // PopulateReportParameter fills the three ref strings from the event details. They are
             // written into the hidden report controls before SubscribeData binds those controls,
             // so the report screen receives the fresh values.
@@ -566,9 +566,9 @@ namespace empincrtseco {
             m_contxtreportid.SetControlValue("txtreportid" ,sReportId);
             m_contxtreportparamvalue.SetControlValue("txtreportparamvalue" ,sReportParamValue);
             m_contxtreportpath.SetControlValue("txtreportpath" ,sReportPath);
-            oDBroker.SubscribeData(lServiceContractID,"reportid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportid","txtreportid");
-            oDBroker.SubscribeData(lServiceContractID,"reportparamvalue",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportparamvalue","txtreportparamvalue");
-            oDBroker.SubscribeData(lServiceContractID,"reportpath",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportpath","txtreportpath");
+            oDBroker.SubscribeData(lLinkID,"reportid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportid","txtreportid");
+            oDBroker.SubscribeData(lLinkID,"reportparamvalue",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportparamvalue","txtreportparamvalue");
+            oDBroker.SubscribeData(lLinkID,"reportpath",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","txtreportpath","txtreportpath");
             sTargetURL = objLauncher.LaunchScreenObject("ezreports","ezreports","empincrtseco","empinsecoepsecas1a",sControlID);
             bRtn = true;
             break;						
@@ -597,25 +597,25 @@ namespace empincrtseco {
             // Columns map to grid views as follows: 1 code, 2 name, 3 joining date, 4 joining
             // time, 5 assignment number, 6 position, 7 department, 8 job. These numbers must match
             // the views in AddViewInfo and the grid segment in ExecuteService.
-            lServiceContractID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "empincrtseco","empinsecomosecas1m","1299");
+            lLinkID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "empincrtseco","empinsecomosecas1m","1299");
             // Grid column 5 is sent under both "assgnno" and "assignmentno". The maintain screen
             // can read the assignment number under either name.
-            oDBroker.SubscribeData(lServiceContractID,"assgnno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
-            oDBroker.SubscribeData(lServiceContractID,"assignmentno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
-            oDBroker.SubscribeData(lServiceContractID,"dateformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbodateformat","cilbodateformat");
-            oDBroker.SubscribeData(lServiceContractID,"dateofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","3");
-            oDBroker.SubscribeData(lServiceContractID,"department",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","7");
-            oDBroker.SubscribeData(lServiceContractID,"employeecode",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","1");
-            oDBroker.SubscribeData(lServiceContractID,"employeename",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","2");
-            oDBroker.SubscribeData(lServiceContractID,"hdnguid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnguid","hdnguid");
-            oDBroker.SubscribeData(lServiceContractID,"hdnouid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnorgunitid","hdnorgunitid");
-            oDBroker.SubscribeData(lServiceContractID,"hdntextcontrol1",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol1","hdntextcontrol1");
-            oDBroker.SubscribeData(lServiceContractID,"hdntextcontrol2",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol2","hdntextcontrol2");
-            oDBroker.SubscribeData(lServiceContractID,"hdntimestamp",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntimestamp","hdntimestamp");
-            oDBroker.SubscribeData(lServiceContractID,"job",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","8");
-            oDBroker.SubscribeData(lServiceContractID,"position",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","6");
-            oDBroker.SubscribeData(lServiceContractID,"timeformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbotimeformat","cilbotimeformat");
-            oDBroker.SubscribeData(lServiceContractID,"timeofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","4");
+            oDBroker.SubscribeData(lLinkID,"assgnno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
+            oDBroker.SubscribeData(lLinkID,"assignmentno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
+            oDBroker.SubscribeData(lLinkID,"dateformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbodateformat","cilbodateformat");
+            oDBroker.SubscribeData(lLinkID,"dateofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","3");
+            oDBroker.SubscribeData(lLinkID,"department",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","7");
+            oDBroker.SubscribeData(lLinkID,"employeecode",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","1");
+            oDBroker.SubscribeData(lLinkID,"employeename",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","2");
+            oDBroker.SubscribeData(lLinkID,"hdnguid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnguid","hdnguid");
+            oDBroker.SubscribeData(lLinkID,"hdnouid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnorgunitid","hdnorgunitid");
+            oDBroker.SubscribeData(lLinkID,"hdntextcontrol1",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol1","hdntextcontrol1");
+            oDBroker.SubscribeData(lLinkID,"hdntextcontrol2",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol2","hdntextcontrol2");
+            oDBroker.SubscribeData(lLinkID,"hdntimestamp",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntimestamp","hdntimestamp");
+            oDBroker.SubscribeData(lLinkID,"job",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","8");
+            oDBroker.SubscribeData(lLinkID,"position",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","6");
+            oDBroker.SubscribeData(lLinkID,"timeformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbotimeformat","cilbotimeformat");
+            oDBroker.SubscribeData(lLinkID,"timeofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","4");
             sTargetURL = objLauncher.LaunchScreenObject("empincrtseco","empinsecomosecas1m","empincrtseco","empinsecoepsecas1a",sControlID);					
             bRtn = true;
             break;
@@ -623,22 +623,22 @@ namespace empincrtseco {
             oContext.SetContextValue("SCT_LASTTASK_TYPE" ,"LINK");
             // This link carries the same data as empincsecoledsc except "assignmentno". It opens
             // the other linked screen, empinsecomosecas1a, with link id 1297.
-            lServiceContractID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "empincrtseco","empinsecomosecas1a","1297");
-            oDBroker.SubscribeData(lServiceContractID,"assgnno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
-            oDBroker.SubscribeData(lServiceContractID,"dateformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbodateformat","cilbodateformat");
-            oDBroker.SubscribeData(lServiceContractID,"dateofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","3");
-            oDBroker.SubscribeData(lServiceContractID,"department",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","7");
-            oDBroker.SubscribeData(lServiceContractID,"employeecode",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","1");
-            oDBroker.SubscribeData(lServiceContractID,"employeename",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","2");
-            oDBroker.SubscribeData(lServiceContractID,"hdnguid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnguid","hdnguid");
-            oDBroker.SubscribeData(lServiceContractID,"hdnouid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnorgunitid","hdnorgunitid");
-            oDBroker.SubscribeData(lServiceContractID,"hdntextcontrol1",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol1","hdntextcontrol1");
-            oDBroker.SubscribeData(lServiceContractID,"hdntextcontrol2",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol2","hdntextcontrol2");
-            oDBroker.SubscribeData(lServiceContractID,"hdntimestamp",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntimestamp","hdntimestamp");
-            oDBroker.SubscribeData(lServiceContractID,"job",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","8");
-            oDBroker.SubscribeData(lServiceContractID,"position",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","6");
-            oDBroker.SubscribeData(lServiceContractID,"timeformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbotimeformat","cilbotimeformat");
-            oDBroker.SubscribeData(lServiceContractID,"timeofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","4");
+            lLinkID = oDBroker.SubscribeLink("empincrtseco","empinsecoepsecas1a", "empincrtseco","empinsecomosecas1a","1297");
+            oDBroker.SubscribeData(lLinkID,"assgnno",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","5");
+            oDBroker.SubscribeData(lLinkID,"dateformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbodateformat","cilbodateformat");
+            oDBroker.SubscribeData(lLinkID,"dateofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","3");
+            oDBroker.SubscribeData(lLinkID,"department",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","7");
+            oDBroker.SubscribeData(lLinkID,"employeecode",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","1");
+            oDBroker.SubscribeData(lLinkID,"employeename",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","2");
+            oDBroker.SubscribeData(lLinkID,"hdnguid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnguid","hdnguid");
+            oDBroker.SubscribeData(lLinkID,"hdnouid",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdnorgunitid","hdnorgunitid");
+            oDBroker.SubscribeData(lLinkID,"hdntextcontrol1",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol1","hdntextcontrol1");
+            oDBroker.SubscribeData(lLinkID,"hdntextcontrol2",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntextcontrol2","hdntextcontrol2");
+            oDBroker.SubscribeData(lLinkID,"hdntimestamp",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","hdntimestamp","hdntimestamp");
+            oDBroker.SubscribeData(lLinkID,"job",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","8");
+            oDBroker.SubscribeData(lLinkID,"position",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","6");
+            oDBroker.SubscribeData(lLinkID,"timeformat",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","cilbotimeformat","cilbotimeformat");
+            oDBroker.SubscribeData(lLinkID,"timeofjoining",FlowAttribute.InputOutput,false, "empinsecoepsecas1a","mlemployeedetails","4");
             sTargetURL = objLauncher.LaunchScreenObject("empincrtseco","empinsecomosecas1a","empincrtseco","empinsecoepsecas1a",sControlID);
             bRtn = true;
             break;
@@ -709,121 +709,121 @@ namespace empincrtseco {
               // ControlID". The report and rvwrt controls are not listed.
               switch(nodeControl.Attributes["n"].Value) {
                 case "cilboassno":
-                  m_concilboassno.UpdateControlData((XmlNode)nodeControl);
+                  m_concilboassno.UpdateControlData(nodeControl);
                   break;
                 case "cilbodateformat":
-                  m_concilbodateformat.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbodateformat.UpdateControlData(nodeControl);
                   break;
                 case "cilbodoj":
-                  m_concilbodoj.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbodoj.UpdateControlData(nodeControl);
                   break;
                 case "cilbodojto":
-                  m_concilbodojto.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbodojto.UpdateControlData(nodeControl);
                   break;
                 case "cilboempcode":
-                  m_concilboempcode.UpdateControlData((XmlNode)nodeControl);
+                  m_concilboempcode.UpdateControlData(nodeControl);
                   break;
                 case "cilboempname":
-                  m_concilboempname.UpdateControlData((XmlNode)nodeControl);
+                  m_concilboempname.UpdateControlData(nodeControl);
                   break;
                 case "cilboou":
-                  m_concilboou.UpdateControlData((XmlNode)nodeControl);
+                  m_concilboou.UpdateControlData(nodeControl);
                   break;
                 case "cilbopriassnou":
-                  m_concilbopriassnou.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbopriassnou.UpdateControlData(nodeControl);
                   break;
                 case "cilborecrfor":
-                  m_concilborecrfor.UpdateControlData((XmlNode)nodeControl);
+                  m_concilborecrfor.UpdateControlData(nodeControl);
                   break;
                 case "cilborecstatus":
-                  m_concilborecstatus.UpdateControlData((XmlNode)nodeControl);
+                  m_concilborecstatus.UpdateControlData(nodeControl);
                   break;
                 case "cilbosearchdepartment":
-                  m_concilbosearchdepartment.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbosearchdepartment.UpdateControlData(nodeControl);
                   break;
                 case "cilbosearchjob":
-                  m_concilbosearchjob.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbosearchjob.UpdateControlData(nodeControl);
                   break;
                 case "cilbosearchposition":
-                  m_concilbosearchposition.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbosearchposition.UpdateControlData(nodeControl);
                   break;
                 case "cilbotimeformat":
-                  m_concilbotimeformat.UpdateControlData((XmlNode)nodeControl);
+                  m_concilbotimeformat.UpdateControlData(nodeControl);
                   break;
                 case "hdnguid":
-                  m_conhdnguid.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdnguid.UpdateControlData(nodeControl);
                   break;
                 case "hdnhdnrt_stcontrol":
-                  m_conhdnhdnrt_stcontrol.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdnhdnrt_stcontrol.UpdateControlData(nodeControl);
                   break;
                 case "hdnmultilinename":
-                  m_conhdnmultilinename.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdnmultilinename.UpdateControlData(nodeControl);
                   break;
                 case "hdnorgunitid":
-                  m_conhdnorgunitid.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdnorgunitid.UpdateControlData(nodeControl);
                   break;
                 case "hdnsearchcriteria":
-                  m_conhdnsearchcriteria.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdnsearchcriteria.UpdateControlData(nodeControl);
                   break;
                 case "hdntextcontrol1":
-                  m_conhdntextcontrol1.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdntextcontrol1.UpdateControlData(nodeControl);
                   break;
                 case "hdntextcontrol2":
-                  m_conhdntextcontrol2.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdntextcontrol2.UpdateControlData(nodeControl);
                   break;
                 case "hdntimestamp":
-                  m_conhdntimestamp.UpdateControlData((XmlNode)nodeControl);
+                  m_conhdntimestamp.UpdateControlData(nodeControl);
                   break;
                 case "itk_date_01":
-                  m_conitk_date_01.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_date_01.UpdateControlData(nodeControl);
                   break;
                 case "itk_date_02":
-                  m_conitk_date_02.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_date_02.UpdateControlData(nodeControl);
                   break;
                 case "itk_datetime_01":
-                  m_conitk_datetime_01.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_datetime_01.UpdateControlData(nodeControl);
                   break;
                 case "itk_datetime_02":
-                  m_conitk_datetime_02.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_datetime_02.UpdateControlData(nodeControl);
                   break;
                 case "itk_longtext_01":
-                  m_conitk_longtext_01.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_longtext_01.UpdateControlData(nodeControl);
                   break;
                 case "itk_numeric_01":
-                  m_conitk_numeric_01.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_numeric_01.UpdateControlData(nodeControl);
                   break;
                 case "itk_numeric_02":
-                  m_conitk_numeric_02.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_numeric_02.UpdateControlData(nodeControl);
                   break;
                 case "itk_numeric_03":
-                  m_conitk_numeric_03.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_numeric_03.UpdateControlData(nodeControl);
                   break;
                 case "itk_numeric_04":
-                  m_conitk_numeric_04.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_numeric_04.UpdateControlData(nodeControl);
                   break;
                 case "itk_select_link":
-                  m_conitk_select_link.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_select_link.UpdateControlData(nodeControl);
                   break;
                 case "itk_text_01":
-                  m_conitk_text_01.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_text_01.UpdateControlData(nodeControl);
                   break;
                 case "itk_text_02":
-                  m_conitk_text_02.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_text_02.UpdateControlData(nodeControl);
                   break;
                 case "itk_text_03":
-                  m_conitk_text_03.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_text_03.UpdateControlData(nodeControl);
                   break;
                 case "itk_text_04":
-                  m_conitk_text_04.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_text_04.UpdateControlData(nodeControl);
                   break;
                 case "itk_text_05":
-                  m_conitk_text_05.UpdateControlData((XmlNode)nodeControl);
+                  m_conitk_text_05.UpdateControlData(nodeControl);
                   break;
                 case "mlemployeedetails":
-                  m_conmlemployeedetails.UpdateControlData((XmlNode)nodeControl);
+                  m_conmlemployeedetails.UpdateControlData(nodeControl);
                   break;
                 case "plfrt_glv_ctrlpublish":
-                  plfrt_glv_ctrlpublish.UpdateControlData((XmlNode)nodeControl);
+                  plfrt_glv_ctrlpublish.UpdateControlData(nodeControl);
                   break;
                 default:
                   throw new System.Exception("Invalid ControlID");
@@ -953,7 +953,7 @@ namespace empincrtseco {
         XmlElement nodeControlInfo;
         Ramco.VW.RT.Web.Core.ISessionManager oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
         Ramco.VW.RT.Web.Core.IContext oContext = oSessionManager.GetContextObject();
-        IAuthorizedActivitiesAndOULists oCI = oSessionManager.GetAuthorizedInfoObject();
+        IAuthorizedActivitiesAndOULists oAuthorizedOUList = oSessionManager.GetAuthorizedInfoObject();
         // The "ii" node is appended before the tab check, so it is present even for tabs that
         // later throw. "dst" and SCT_SETPAGE_STATUS are reset to "0" on every render.
         nodeInfo = oDocument.CreateElement("ii");//EmpIn Custom
@@ -1041,46 +1041,46 @@ namespace empincrtseco {
             SetContextValue("ICT_ILBOHSP","0");
             nodeInfo.SetAttribute("ivsp",(string)GetContextValue("ICT_ILBOVSP"));
             SetContextValue("ICT_ILBOVSP","0");
-            m_concilboassno.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbodateformat.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbodoj.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbodojto.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilboempcode.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilboempname.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilboou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilborecrfor.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilborecstatus.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbosearchdepartment.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbosearchjob.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbosearchposition.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_concilbotimeformat.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdnguid.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdnmultilinename.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdnsearchcriteria.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdntextcontrol1.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdntextcontrol2.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conhdntimestamp.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_date_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_date_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_text_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_text_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_text_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_text_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conitk_text_05.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-            m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
+            m_concilboassno.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbodateformat.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbodoj.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbodojto.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilboempcode.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilboempname.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilboou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilborecrfor.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilborecstatus.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbosearchdepartment.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbosearchjob.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbosearchposition.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_concilbotimeformat.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdnguid.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdnmultilinename.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdnsearchcriteria.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdntextcontrol1.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdntextcontrol2.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conhdntimestamp.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_date_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_date_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_text_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_text_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_text_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_text_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conitk_text_05.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+            m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
             // The quick-link combo is rendered last, after GetScreenData has filled its list
             // earlier in this call.
-            m_conitk_select_link.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
+            m_conitk_select_link.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
             // Failures while adding launch content, glossary, control-extension icons or
             // data-driven tasks are swallowed. The screen is still returned, possibly with some of
             // these extras missing.
@@ -1170,63 +1170,63 @@ namespace empincrtseco {
               // open-section fields and grid are sent back. The search fields stay as the user
               // left them.
               case "empincsecotgetp" :
-                m_concilboou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilborecrfor.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_date_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_date_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_05.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
+                m_concilboou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilborecrfor.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_date_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_date_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_05.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
                 break;							
               // The search response sends back all header search fields along with the grid, so
               // values normalised by the service replace what the user typed.
               case "empincsecotsrch":
-                m_concilboassno.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbodateformat.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbodoj.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbodojto.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilboempcode.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilboempname.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilboou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilborecrfor.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilborecstatus.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbosearchdepartment.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbosearchjob.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbosearchposition.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_concilbotimeformat.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnmultilinename.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conhdnsearchcriteria.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_date_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_date_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_01.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_02.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_03.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_04.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conitk_text_05.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
-                m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, (XmlNode)nodeControlInfo);
+                m_concilboassno.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbodateformat.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbodoj.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbodojto.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilboempcode.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilboempname.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilboou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbopriassnou.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilborecrfor.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilborecstatus.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbosearchdepartment.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbosearchjob.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbosearchposition.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_concilbotimeformat.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnhdnrt_stcontrol.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnmultilinename.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnorgunitid.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conhdnsearchcriteria.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_date_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_date_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_datetime_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_datetime_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_longtext_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_numeric_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_01.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_02.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_03.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_04.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conitk_text_05.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
+                m_conmlemployeedetails.RenderAsXML(RenderType.OuterXml, nodeControlInfo);
                 break;
               // Other tasks render no controls here, but control extensions and dynamic links may
               // still add their own below.
@@ -1276,7 +1276,7 @@ namespace empincrtseco {
     /// </summary>
     private bool ExecuteService(string sServiceName) {
         
-    string strIVRetMsg = null;
+    string sXMLOutputMTD = null;
     bool bReturn = true;
     string sCurrentTask = null;
 
@@ -1321,12 +1321,12 @@ namespace empincrtseco {
           oServiceExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.SubmitChanges,"empinsecoepsecas1a","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol","");
 
           bReturn = oServiceExecutor.ExecuteService();
-          strIVRetMsg = oServiceExecutor.GetLastOutMTD();
+          sXMLOutputMTD = oServiceExecutor.GetLastOutMTD();
           if(bReturn == true) {
              // The screen-init services pass the fixed task name "tskstdscreeninit" to
              // ProcessState, while the search and get services pass sCurrentTask. sCurrentTask is
              // set in this branch but not used here.
-             this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",strIVRetMsg,sServiceName,"tskstdscreeninit",m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+             this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",sXMLOutputMTD,sServiceName,"tskstdscreeninit",m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
           }         
           return bReturn;
         }
@@ -1365,11 +1365,11 @@ namespace empincrtseco {
 		  oServiceExecutor.SetServiceDataSource("itk_text_04",FlowAttribute.SubmitChanges,"empinsecoepsecas1a","itk_text_04","itk_text_04","");
 		  oServiceExecutor.SetServiceDataSource("itk_text_05",FlowAttribute.SubmitChanges,"empinsecoepsecas1a","itk_text_05","itk_text_05","");
           bReturn = oServiceExecutor.ExecuteService();
-          strIVRetMsg = oServiceExecutor.GetLastOutMTD();
+          sXMLOutputMTD = oServiceExecutor.GetLastOutMTD();
           if(bReturn == true) {
             // As in the ei_ssra_srv_fe branch, state is processed under "tskstdscreeninit" rather
             // than sCurrentTask, and only when ExecuteService reports success.
-            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",strIVRetMsg,sServiceName,"tskstdscreeninit",m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",sXMLOutputMTD,sServiceName,"tskstdscreeninit",m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
           }
           
           return bReturn;
@@ -1434,12 +1434,12 @@ namespace empincrtseco {
           oServiceExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.SubmitChanges,"empinsecoepsecas1a","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol","");
 
           bReturn = oServiceExecutor.ExecuteService();
-          strIVRetMsg = oServiceExecutor.GetLastOutMTD();
+          sXMLOutputMTD = oServiceExecutor.GetLastOutMTD();
           if(bReturn == true) {
             // Here the task name passed to ProcessState is sCurrentTask ("empincsecotsrch"). It
             // must stay equal to the task name GetTaskData switches on, or the rendered control
             // state will not line up.
-            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",strIVRetMsg,sServiceName,sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",sXMLOutputMTD,sServiceName,sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
           }          
           return bReturn;
         }
@@ -1490,11 +1490,11 @@ namespace empincrtseco {
           oServiceExecutor.SetServiceDataSource("hdnrt_stcontrol",FlowAttribute.SubmitChanges,"empinsecoepsecas1a","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol","");
 
           bReturn = oServiceExecutor.ExecuteService();
-          strIVRetMsg = oServiceExecutor.GetLastOutMTD();
+          sXMLOutputMTD = oServiceExecutor.GetLastOutMTD();
           if(bReturn == true) {
             // State is processed under "empincsecotgetp", the same name GetTaskData uses to decide
             // which controls to render after this task.
-            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",strIVRetMsg,sServiceName,sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+            this.ctrlState.ProcessState("HRMSEMPIN","empincrtseco","empinsecoepsecas1a",sXMLOutputMTD,sServiceName,sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
           }          
           return bReturn;
         }
