@@ -27,7 +27,7 @@ namespace empincrtseco
 			// reached.
 			string sOut =null;
 			bool bRetvalue=true;
-			string sFlowConfig=null;
+			string sCurrentTask=null;
 			try{
             // The executor comes from the "SessionManager" entry of the ASP.NET session on every
             // call. With no current HTTP context or no session, this line throws. With the entry
@@ -45,9 +45,9 @@ namespace empincrtseco
 			 // call runs exactly one service.
 			 if( sServiceName.ToLower() == "ei_cpra_srv_edews")
 			{
-				// sFlowConfig is the flow name this branch passes to ProcessState after a
+				// sCurrentTask is the task this branch passes to ProcessState after a
 				// successful run. Each service has its own.
-				sFlowConfig="empincsecotuid1";
+				sCurrentTask="empincsecotuid1";
 				// The service name given to SetExecutionContext has to be the same one tested in
 				// the branch condition. The other three arguments are the same in every branch.
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_edews","empincrtseco","empinsecomosecas1a");
@@ -116,7 +116,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				// ExecuteService, so ProcessState receives its value as it stands after the call.
 				// The component name goes in upper case here and in lower case to
 				// SetExecutionContext, and each call keeps its own form.
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -125,7 +125,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				// This service sends the supervisor controls (cilbosuprcode, cilbosuprname,
 				// cilbosuprjob, cilbosuprdepartment, cilbosuprassgnno) with the dates and formats,
 				// and binds no combo segment.
-				sFlowConfig="empincsecotuis2";
+				sCurrentTask="empincsecotuis2";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_espws","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("hsg", "2", false, FlowAttribute.Retain, false) ;
@@ -169,7 +169,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -177,7 +177,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds the business unit, grade, grade set, hierarchy and work place
 				// combos, then the job, position, grade and work condition items in hsg.
-				sFlowConfig="empincsecotget2";
+				sCurrentTask="empincsecotget2";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_tgpws","empincrtseco","empinsecomosecas1a");
 
 // Every segment named cb..._cbsg is set with the same arguments and FlowAttribute.Out. Each binds
@@ -284,7 +284,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -292,7 +292,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds only the grade and grade set combos, with the job attribute
 				// items in hsg.
-				sFlowConfig="empincsecotuij1";
+				sCurrentTask="empincsecotuij1";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_tjdws","empincrtseco","empinsecomosecas1a");
 
 // Only the grade and grade set combos are bound here. Business unit, hierarchy and work place are
@@ -356,7 +356,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -364,7 +364,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service sends the widest hsg set among the ei_cpra services. It covers the
 				// job, position, supervisor and cost center items that the others send separately.
-				sFlowConfig="empincsecotgpsd";
+				sCurrentTask="empincsecotgpsd";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_tpdws","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("cbbu_cbsg", "1", true, FlowAttribute.Out, true) ;
@@ -459,7 +459,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -467,7 +467,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service sends supervisor items like ei_cpra_srv_espws. Its hsg differs in
 				// three items, noted below.
-				sFlowConfig="empincsecotuis1";
+				sCurrentTask="empincsecotuis1";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_tsuws","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("hsg", "2", false, FlowAttribute.Retain, false) ;
@@ -510,7 +510,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -518,7 +518,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds business unit, grade, grade set and work place through
 				// combos, cbhsg and hsg.
-				sFlowConfig="empincsecotgett";
+				sCurrentTask="empincsecotgett";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_ueuws","empincrtseco","empinsecomosecas1a");
 
 // Business unit, grade and grade set combos come first, then cbhsg. The work place combo follows
@@ -586,7 +586,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -594,7 +594,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds the grade combo plus cbhsg and hsg with the job, position and
 				// grade set codes.
-				sFlowConfig="empincsecotuig1";
+				sCurrentTask="empincsecotuig1";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_ugrws","empincrtseco","empinsecomosecas1a");
 
 // Only the grade combo is bound here. The grade set code goes out in cbhsg (NONE) and in hsg
@@ -645,7 +645,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -653,7 +653,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds the group combo plus the union affiliation code in cbhsg and
 				// hsg.
-				sFlowConfig="empincsecotuiun";
+				sCurrentTask="empincsecotuiun";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_cpra_srv_uuaws","empincrtseco","empinsecomosecas1a");
 
 // Only the group combo is bound. Its code entry hcilbogroup is also sent through cbhsg as
@@ -692,7 +692,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -700,7 +700,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds hsg only, with a mix of Out, NONE and Retain items, before
 				// the common segments.
-				sFlowConfig="empincsecoflogi";
+				sCurrentTask="empincsecoflogi";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_csra_srv_fews","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("hsg", "2", false, FlowAttribute.Retain, false) ;
@@ -768,7 +768,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds eighteen combo segments and an hsg set with NONE flow, and
 				// binds no plf_state_segment.
-				sFlowConfig="empincsecoipval";
+				sCurrentTask="empincsecoipval";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_csra_srv_inws","empincrtseco","empinsecomosecas1a");
 
 // Eighteen segments ending in _cbsg are bound here, all Out. Each pairs one item with the
@@ -875,7 +875,7 @@ m_serviceExecutor.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Reta
 			{
 				// This is the largest hsg binding in the method, and every item in it is Retain.
 				// It includes most items that the other services send in smaller groups.
-				sFlowConfig="empincsecosinfo";
+				sCurrentTask="empincsecosinfo";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_csra_srv_suws","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("hsg", "2", false, FlowAttribute.Retain, false) ;
@@ -982,7 +982,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -990,7 +990,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// This service binds grade and grade set combos with job attribute items. It is
 				// close to ei_cpra_srv_tjdws.
-				sFlowConfig="empincsecottcjd";
+				sCurrentTask="empincsecottcjd";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","ei_epra_srv_gjbws","empincrtseco","empinsecomosecas1a");
 
 // This branch binds the same grade and grade set combos as ei_cpra_srv_tjdws. Its hsg differs from
@@ -1060,7 +1060,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1070,7 +1070,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				// _ser. It returns csouinstance as Out into txtcsou and sends hdnouid as hrhdnouid
 				// with NONE. The next four branches have the same shape, and empincsecoljobv_ser
 				// differs as noted there.
-				sFlowConfig="empincsecohdept";
+				sCurrentTask="empincsecohdept";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecohdept_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecohdept_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1098,7 +1098,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1106,7 +1106,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// Same shape as empincsecohdept_ser. Only the service, flow name and segment name
 				// differ.
-				sFlowConfig="empincsecohhier";
+				sCurrentTask="empincsecohhier";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecohhier_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecohhier_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1133,7 +1133,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1141,7 +1141,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// Same shape as empincsecohdept_ser. Only the service, flow name and segment name
 				// differ.
-				sFlowConfig="empincsecohjob";
+				sCurrentTask="empincsecohjob";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecohjob_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecohjob_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1168,7 +1168,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1176,7 +1176,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// Same shape as empincsecohdept_ser. Only the service, flow name and segment name
 				// differ.
-				sFlowConfig="empincsecohposn";
+				sCurrentTask="empincsecohposn";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecohposn_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecohposn_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1203,7 +1203,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1211,7 +1211,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// Same shape as empincsecohdept_ser. Only the service, flow name and segment name
 				// differ.
-				sFlowConfig="empincsecolcpmn";
+				sCurrentTask="empincsecolcpmn";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecolcpmn_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecolcpmn_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1238,7 +1238,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			
@@ -1246,7 +1246,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 			{
 				// Unlike the other lookups, this one also sends the job code as hrjobcd3. It
 				// passes hdnouid under the item name hrouinstance rather than hrhdnouid.
-				sFlowConfig="empincsecoljobv";
+				sCurrentTask="empincsecoljobv";
 				m_serviceExecutor.SetExecutionContext("hrmsempin","empincsecoljobv_ser","empincrtseco","empinsecomosecas1a");
 
 m_serviceExecutor.SetSegmentContext("empincsecoljobv_sseg", "2", false, FlowAttribute.Retain, false) ;
@@ -1277,7 +1277,7 @@ m_serviceExecutor.SetSegmentContext("plf_state_segment", "1", false, FlowAttribu
 				bRetvalue=m_serviceExecutor.ExecuteService();
 				sOut=m_serviceExecutor.GetLastOutMTD();
 				if(bRetvalue==true ){
-				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sFlowConfig,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+				ctrlState.ProcessState("HRMSEMPIN", "empincrtseco", "empinsecomosecas1a",sOut, sServiceName, sCurrentTask,m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 				}
 				return bRetvalue;
 			

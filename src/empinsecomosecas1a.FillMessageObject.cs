@@ -16,7 +16,7 @@ namespace empincrtseco
 			{
 				ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage messageManager = sessionManager.GetMessageObject();
-			    // An empty string goes in the fourth argument, and "5" is passed as given.
+			    // Messages are added with severity "5" and no extra detail.
 			    messageManager.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)

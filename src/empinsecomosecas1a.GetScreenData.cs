@@ -48,7 +48,7 @@ namespace empincrtseco
                     // later builds.
                     if (((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP") && (GetContextValue("ICT_PARENTILBO") != null) && ((string)GetContextValue("ICT_HELPTASK_TYPE") == null))
                     {
-                        SetContextValue("ICT_HELPTASK_TYPE", (string)oContext.GetContextValue("SCT_LASTTASK_TYPE"));
+                        SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE"));
                     }
                     if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
                     {

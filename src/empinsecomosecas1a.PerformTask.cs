@@ -19,7 +19,7 @@ namespace empincrtseco
 		/// </summary>
 		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
 		{
-			bool sReturnValue = true;
+			bool bReturnValue = true;
 			sTargetURL = string.Empty;
 			string sReportID = string.Empty;
 			string sReportParamValue = string.Empty;
@@ -79,7 +79,7 @@ namespace empincrtseco
 						// LaunchScreenObject, or the report screen opens without them.
 						oDB.SubscribeData(lLinkID, "reportid", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtreportid", "txtreportid");						oDB.SubscribeData(lLinkID, "reportparamvalue", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtreportparamvalue", "txtreportparamvalue");						oDB.SubscribeData(lLinkID, "reportpath", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtreportpath", "txtreportpath");
 						sTargetURL = oLauncher.LaunchScreenObject("ezreports", "ezreports", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					#endregion
 					#region UI Service(s)
@@ -90,40 +90,40 @@ namespace empincrtseco
 						// screen is launched, and sTargetURL stays empty.
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotuis2":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_espws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotget2":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_tgpws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotuij1":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_tjdws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					// This case and the other TRANS cases differ from the UI cases only in the
 					// task type they record. The success and failure handling is the same.
@@ -132,70 +132,70 @@ namespace empincrtseco
 						bServiceSTS = ExecuteService("ei_cpra_srv_tpdws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotuis1":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_tsuws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotgett":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_ueuws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotuig1":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_ugrws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecotuiun":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "UI");
 						bServiceSTS = ExecuteService("ei_cpra_srv_uuaws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecosinfo":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
 						bServiceSTS = ExecuteService("ei_csra_srv_suws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecottcjd":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
 						bServiceSTS = ExecuteService("ei_epra_srv_gjbws");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecohdept":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
@@ -204,7 +204,7 @@ namespace empincrtseco
 						bServiceSTS = ExecuteService("empincsecohdept_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "orgstcredphp", "orgstdphpothlpdphr", "1338");
@@ -215,14 +215,14 @@ namespace empincrtseco
 						sTargetURL = oLauncher.LaunchScreenObject("orgstcredphp", "orgstdphpothlpdphr", "empincrtseco", "empinsecomosecas1a", sControlID);
 						// bServiceSTS can only be true at this point, because a failure has
 						// already left the case.
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecohhier":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
 						bServiceSTS = ExecuteService("empincsecohhier_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "hrchyhlphrcy", "hrchyhrcyothlphrcy", "1864");
@@ -230,14 +230,14 @@ namespace empincrtseco
 						// short description is passed out but not returned.
 						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtcsou", "txtcsou");						oDB.SubscribeData(lLinkID, "employmentunit", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");						oDB.SubscribeData(lLinkID, "guid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnhrchyshortdesc", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnhiershtdesc", "hdnhiershtdesc");						oDB.SubscribeData(lLinkID, "hrchychaincode", FlowAttribute.eOut, false, "empinsecomosecas1a", "txthrhierchain1", "txthrhierchain1");						oDB.SubscribeData(lLinkID, "hrchychaindesc", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbohierarchychaindesc", "cilbohierarchychaindesc");						oDB.SubscribeData(lLinkID, "hrchyshortdesc", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbohierarchyshortdesc", "cilbohierarchyshortdesc");						oDB.SubscribeData(lLinkID, "ouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "text1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "text2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "timestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");
 						sTargetURL = oLauncher.LaunchScreenObject("hrchyhlphrcy", "hrchyhrcyothlphrcy", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecohjob":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
 						bServiceSTS = ExecuteService("empincsecohjob_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "utstrhlphjob", "utstrhjobepselchlp", "1324");
@@ -246,21 +246,21 @@ namespace empincrtseco
 						// name "oudesc".
 						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtcsou", "txtcsou");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdntextcntrl1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcntrl2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "jobcode", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbojobcode", "cilbojobcode");						oDB.SubscribeData(lLinkID, "jobdescription", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbojobfamilydesc", "cilbojobfamilydesc");						oDB.SubscribeData(lLinkID, "jobleveldesc", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbojobleveldesc", "cilbojobleveldesc");						oDB.SubscribeData(lLinkID, "jobtitle", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "launchcontext", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnlaunchcontext", "hdnlaunchcontext");						oDB.SubscribeData(lLinkID, "oudesc", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");						oDB.SubscribeData(lLinkID, "ouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");
 						sTargetURL = oLauncher.LaunchScreenObject("utstrhlphjob", "utstrhjobepselchlp", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecohposn":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
 						bServiceSTS = ExecuteService("empincsecohposn_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "utstrhlpposn", "utstrposnephelppos", "1914");
 						// Only the position code and description are returned from this lookup.
 						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtcsou", "txtcsou");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdntextcntrl1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcntrl2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "positioncode", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbopositioncode", "cilbopositioncode");						oDB.SubscribeData(lLinkID, "positiondesc", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("utstrhlpposn", "utstrposnephelppos", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecohsupe":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
@@ -272,7 +272,7 @@ namespace empincrtseco
 						// passed so the lookup can display values in the same formats.
 						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "mlassignmentno", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprassgnno", "cilbosuprassgnno");						oDB.SubscribeData(lLinkID, "mldepartment", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprdepartment", "cilbosuprdepartment");						oDB.SubscribeData(lLinkID, "mlemployeecode", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprcode", "cilbosuprcode");						oDB.SubscribeData(lLinkID, "mlemployeename", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprname", "cilbosuprname");						oDB.SubscribeData(lLinkID, "mljob", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprjob", "cilbosuprjob");						oDB.SubscribeData(lLinkID, "mlposition", FlowAttribute.eOut, false, "empinsecomosecas1a", "cilbosuprposition", "cilbosuprposition");						oDB.SubscribeData(lLinkID, "timeformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbotimeformat", "cilbotimeformat");
 						sTargetURL = oLauncher.LaunchScreenObject("empinhpempl", "empinempothlpem1", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecolawrd":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
@@ -282,7 +282,7 @@ namespace empincrtseco
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "empinrecawdt", "empinawdtmoaddawd1", "1273");
 						oDB.SubscribeData(lLinkID, "assno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "deptdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnorgunitid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "jobdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "posndes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinrecawdt", "empinawdtmoaddawd1", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecolcomy":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
@@ -293,7 +293,7 @@ namespace empincrtseco
 						// either name breaks that mapping.
 						oDB.SubscribeData(lLinkID, "assignmentno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "department", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "employeetype", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnclusterheadingreportingto", "emptype");						oDB.SubscribeData(lLinkID, "employmentunit", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnorgunitid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "hrdeptcode", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnclusterheadingorgnattributes", "dept");						oDB.SubscribeData(lLinkID, "hrjobcd", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnclusterheadingjobattributes", "job");						oDB.SubscribeData(lLinkID, "hrposncode", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnclusterheadinghierarchypoint", "pos");						oDB.SubscribeData(lLinkID, "job", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "position", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinreccompy", "empincompymocpm1p", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecolcpmn":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
@@ -302,7 +302,7 @@ namespace empincrtseco
 						bServiceSTS = ExecuteService("empincsecolcpmn_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "compnrececmp", "compnecmpmmsetbsal", "1286");
@@ -311,14 +311,14 @@ namespace empincrtseco
 						// names.
 						oDB.SubscribeData(lLinkID, "assignmentno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "cilbotimeformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbotimeformat", "cilbotimeformat");						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtcsou", "txtcsou");						oDB.SubscribeData(lLinkID, "dataformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "hdncompnouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdnempinfoouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "orgunitforemp", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");
 						sTargetURL = oLauncher.LaunchScreenObject("compnrececmp", "compnecmpmmsetbsal", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecoljobv":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						bServiceSTS = ExecuteService("empincsecoljobv_ser");
 						if (!bServiceSTS)
 						{
-							sReturnValue = false;
+							bReturnValue = false;
 							break;
 						}
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "utstrvewvjob", "utstrvjobmoviewjob", "1561");
@@ -326,14 +326,14 @@ namespace empincrtseco
 						// from hdnouid as in the other cases.
 						oDB.SubscribeData(lLinkID, "csou", FlowAttribute.eNone, false, "empinsecomosecas1a", "txtcsou", "txtcsou");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "hdnouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnorgunitid", "hdnorgunitid");						oDB.SubscribeData(lLinkID, "jobcode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobcode", "cilbojobcode");
 						sTargetURL = oLauncher.LaunchScreenObject("utstrvewvjob", "utstrvjobmoviewjob", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = bServiceSTS;
+						bReturnValue = bServiceSTS;
 						break;
 					case "empincsecolmemb":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "empinrecofmb", "empinmomdmonmd1c", "1373");
 						oDB.SubscribeData(lLinkID, "assignmentnumber", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "department", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "employmentunit", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnouid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "jobtitle", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "positiontitle", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinrecofmb", "empinmomdmonmd1c", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecolqual":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
@@ -342,21 +342,21 @@ namespace empincrtseco
 						// hdnclusterheadingreportingto under item "emptype".
 						oDB.SubscribeData(lLinkID, "assignmentno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "dateformat", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodateformat", "cilbodateformat");						oDB.SubscribeData(lLinkID, "department", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "employeetype", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnclusterheadingreportingto", "emptype");						oDB.SubscribeData(lLinkID, "employmentunit", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboemploymentunit", "cilboemploymentunit");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnorgunitid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "job", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "position", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinrecqual", "empinqualmoah1p", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecolrwrd":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "empinrecrwdt", "empinrwdtmoaddr1w", "1252");
 						oDB.SubscribeData(lLinkID, "assno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "deptdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnorgunitid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "jobdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "posndes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinrecrwdt", "empinrwdtmoaddr1w", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					case "empincsecoltrcn":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						lLinkID = oDB.SubscribeLink("empincrtseco", "empinsecomosecas1a", "empinrectmcd", "empinmntcmontmcn1", "1279");
 						oDB.SubscribeData(lLinkID, "assno", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboassignmentno", "cilboassignmentno");						oDB.SubscribeData(lLinkID, "deptdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");						oDB.SubscribeData(lLinkID, "employeecode", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempcode", "cilboempcode");						oDB.SubscribeData(lLinkID, "employeename", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilboempname", "cilboempname");						oDB.SubscribeData(lLinkID, "hdnguid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnguid", "hdnguid");						oDB.SubscribeData(lLinkID, "hdnorgunitid", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdnouid", "hdnouid");						oDB.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol1", "hdntextcontrol1");						oDB.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntextcontrol2", "hdntextcontrol2");						oDB.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.eNone, false, "empinsecomosecas1a", "hdntimestamp", "hdntimestamp");						oDB.SubscribeData(lLinkID, "jobdes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbojobdesc", "cilbojobdesc");						oDB.SubscribeData(lLinkID, "posndes", FlowAttribute.eNone, false, "empinsecomosecas1a", "cilbopositiondesc", "cilbopositiondesc");
 						sTargetURL = oLauncher.LaunchScreenObject("empinrectmcd", "empinmntcmontmcn1", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					#endregion
 					#region EzCode
@@ -365,7 +365,7 @@ namespace empincrtseco
 					case "epimain16hrhierhp":
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
 						sTargetURL = oLauncher.LaunchScreenObject("", "", "empincrtseco", "empinsecomosecas1a", sControlID);
-						sReturnValue = true;
+						bReturnValue = true;
 						break;
 					#endregion
 					#region CE
@@ -379,7 +379,7 @@ namespace empincrtseco
 						}
 						// The control-extension handler decides the result and may set sTargetURL
 						// through the ref argument.
-						sReturnValue = oCE.ExecuteCETask(this, "empincrtseco", "empinsecomosecas1a", sControlID, sEventDetails, ref sTargetURL);
+						bReturnValue = oCE.ExecuteCETask(this, "empincrtseco", "empinsecomosecas1a", sControlID, sEventDetails, ref sTargetURL);
 						break;
 					#endregion
 					#region Dynamic Link
@@ -394,7 +394,7 @@ namespace empincrtseco
 						// task runs. The same control value is passed directly as the link to
 						// execute.
 						this.SetContextValue("ICT_DYNAMIC_EVENTNAME", this.m_conitk_select_link.GetControlValue("itk_select_link_hv"));
-						sReturnValue = oDlink.ExecuteDynamicLinkTask("empincrtseco", "empinsecomosecas1a", sControlID, this.m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, ref sTargetURL);
+						bReturnValue = oDlink.ExecuteDynamicLinkTask("empincrtseco", "empinsecomosecas1a", sControlID, this.m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, ref sTargetURL);
 						break;
 						#endregion
 				}
@@ -405,11 +405,11 @@ namespace empincrtseco
 				// together with the exception text. The exception is not rethrown, so the caller
 				// sees only the false return.
 				FillMessageObject("empinsecomosecas1a : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oException.Message);
-				sReturnValue = false;
+				bReturnValue = false;
 			}
 			// A case that breaks early after a service failure has already set false. Every other
 			// completed case sets the result explicitly, so an earlier value is never reused.
-			return sReturnValue;
+			return bReturnValue;
 		}
 	}
 }

@@ -17,12 +17,12 @@ internal partial class empinsecomosecas1a : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW
 		try
 		{
 
-			XmlNode nCurControlNode, nGridsNode;
+			XmlNode nCurControlNode, nodeControls;
 			// The session manager must already be stored in the session under "SessionManager";
 			// without it the cast yields null and the next call throws.
-			ISessionManager m = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-			IContext ctx = m.GetContextObject();
-            string sDBRecordState = ((string)ctx.GetContextValue("SCT_CURRENT_TASK")) + "";
+			ISessionManager oSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+			IContext ctx = oSessionManager.GetContextObject();
+            string sCurrentTask = ((string)ctx.GetContextValue("SCT_CURRENT_TASK")) + "";
 
 			sTabName.ToLower();
 			// Only an empty tab name is accepted; any other value, including one differing only in
@@ -42,13 +42,13 @@ internal partial class empinsecomosecas1a : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW
 			}
 
 			// Get "__controls" node 
-			nGridsNode = nodeScreenInfo.ChildNodes[0];
+			nodeControls = nodeScreenInfo.ChildNodes[0];
 
 			// Controls are applied in the order the client sent them, and each node only touches
 			// its own control, so the order does not change the result.
-			for (int iControls=0; iControls<nGridsNode.ChildNodes.Count; iControls++)
+			for (int iControls=0; iControls<nodeControls.ChildNodes.Count; iControls++)
 			{
-				nCurControlNode = nGridsNode.ChildNodes[iControls];
+				nCurControlNode = nodeControls.ChildNodes[iControls];
 
 				// Each child must carry an "n" attribute; a missing one raises an exception here,
 				// which the catch below reports and rethrows.
@@ -565,20 +565,20 @@ internal partial class empinsecomosecas1a : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW
 				ctrlState.Clear();
 			}
 			 
-			IDataBroker DB;
-			ISessionManager m = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-			DB = m.GetDataBroker();
+			IDataBroker oDBroker;
+			ISessionManager oSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+			oDBroker = oSessionManager.GetDataBroker();
 
 
 			// A failure in this transfer is reported under ILBO0011 and rethrown, unlike the
 			// guarded transfer just below.
-			DB.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
+			oDBroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
 			
 			// Any exception from this second transfer is swallowed, so it can never stop the
 			// screen from loading.
 			try  
 			{
-					DB.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
+					oDBroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
 			}
 			catch(Exception)
 			{
@@ -606,15 +606,15 @@ internal partial class empinsecomosecas1a : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW
 		bool retValue = false;
 		try
 		{
-			IDataBroker DB;
-			ISessionManager m = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-			DB = m.GetDataBroker();
+			IDataBroker oDBroker;
+			ISessionManager oSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+			oDBroker = oSessionManager.GetDataBroker();
 			
 			retValue = ExecuteService("ei_csra_srv_inws");
 
 			// This transfer must come after the service call; done earlier, the fields would hold
 			// the values from before the service ran.
-			DB.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
+			oDBroker.Transfer(TransferDirection.In, "empincrtseco", "empinsecomosecas1a");
 			
 			return retValue;
 		}

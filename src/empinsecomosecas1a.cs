@@ -286,12 +286,12 @@ namespace empincrtseco
                 // If it is absent the cast yields null and the next line throws, which the catch
                 // below rewraps. The screen cannot be built outside a request that has a session.
                 Ramco.VW.RT.Web.Core.ISessionManager sessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IContext context1 = sessionManager.GetContextObject();
+                Ramco.VW.RT.Web.Core.IContext oContext = sessionManager.GetContextObject();
                 oCustomURL = new Plf.Ui.Ramco.Utility.CustomURL();
                 // The context is passed by ref, so IsCustomised may replace the reference held in
-                // context1. The three codes must be the same component, activity and screen codes
+                // oContext. The three codes must be the same component, activity and screen codes
                 // used for the link and extension tables above.
-                oCustomURL.IsCustomised(ref context1, "HRMSEMPIN", "empincrtseco", "empinsecomosecas1a");
+                oCustomURL.IsCustomised(ref oContext, "HRMSEMPIN", "empincrtseco", "empinsecomosecas1a");
                 // View information is added before the controls receive their identities.
                 AddViewInfo();
                 InitializeControls();
