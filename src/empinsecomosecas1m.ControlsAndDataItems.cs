@@ -29,10 +29,10 @@ namespace empincrtseco
                         // The session manager must already be stored under "SessionManager" in the
                         // ASP.NET session. With no session, or no entry under that key, the cast
                         // or the next call throws, and the catch below records ILBO0003.
-                        ISessionManager m  = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                        // The context object n is used only for the precision lookups of the
+                        ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                        // The context object oContext is used only for the precision lookups of the
                         // numeric views further down.
-                        IContext  n = m.GetContextObject();
+                        IContext  oContext = oSessionManager.GetContextObject();
                         
                         m_contxtreportid.AddView("txtreportid", false, "char", string.Empty, string.Empty);
                         m_contxtreportparamvalue.AddView("txtreportparamvalue", false, "char", string.Empty, string.Empty);
@@ -76,7 +76,7 @@ namespace empincrtseco
                         // Numeric views take their precision from the session context key rather
                         // than a literal. If the key is absent, the value GetContextValue returns
                         // is passed straight on as the precision.
-                        m_concilbofte.AddView("cilbofte", true, "numeric", string.Empty, n.GetContextValue("SCT_TWODOTTWO_PRECISION"));
+                        m_concilbofte.AddView("cilbofte", true, "numeric", string.Empty, oContext.GetContextValue("SCT_TWODOTTWO_PRECISION"));
                         m_concilbofullparttime.AddView("cilbofullparttime", true, "char", string.Empty, string.Empty);
                         m_concilbofullparttime.AddView("hcilbofullparttime", false, "char", string.Empty, string.Empty);
                         m_concilbogrdpysetmapgt.AddView("cilbogrdpysetmapgt", true, "char", string.Empty, string.Empty);
@@ -86,7 +86,7 @@ namespace empincrtseco
                         m_concilbohierarchychaindesc.AddView("cilbohierarchychaindesc", true, "char", string.Empty, string.Empty);
                         m_concilbohierarchyshortdesc.AddView("cilbohierarchyshortdesc", true, "char", string.Empty, string.Empty);
                         m_concilbohierarchyshortdesc.AddView("hcilbohierarchyshortdesc", false, "char", string.Empty, string.Empty);
-                        m_concilbohrs.AddView("cilbohrs", true, "numeric", string.Empty, n.GetContextValue("SCT_THREEDOTTW_PRECISION"));
+                        m_concilbohrs.AddView("cilbohrs", true, "numeric", string.Empty, oContext.GetContextValue("SCT_THREEDOTTW_PRECISION"));
                         m_concilbohrs.AddView("hcilbohrs", false, "char", string.Empty, string.Empty);
                         m_concilbojobclassification.AddView("cilbojobclassification", true, "char", string.Empty, string.Empty);
                         m_concilbojobclassification.AddView("hcilbojobclassification", false, "char", string.Empty, string.Empty);
@@ -160,10 +160,10 @@ namespace empincrtseco
                         m_conitk_datetime_01.AddView("itk_datetime_01", true, "date-time", string.Empty, string.Empty);
                         m_conitk_datetime_02.AddView("itk_datetime_02", true, "date-time", string.Empty, string.Empty);
                         m_conitk_longtext_01.AddView("itk_longtext_01", true, "char", string.Empty, string.Empty);
-                        m_conitk_numeric_01.AddView("itk_numeric_01", true, "numeric", string.Empty, n.GetContextValue("SCT_ITKPR_1_PRECISION"));
-                        m_conitk_numeric_02.AddView("itk_numeric_02", true, "numeric", string.Empty, n.GetContextValue("SCT_ITKPR_2_PRECISION"));
-                        m_conitk_numeric_03.AddView("itk_numeric_03", true, "numeric", string.Empty, n.GetContextValue("SCT_ITKPR_3_PRECISION"));
-                        m_conitk_numeric_04.AddView("itk_numeric_04", true, "numeric", string.Empty, n.GetContextValue("SCT_ITKPR_4_PRECISION"));
+                        m_conitk_numeric_01.AddView("itk_numeric_01", true, "numeric", string.Empty, oContext.GetContextValue("SCT_ITKPR_1_PRECISION"));
+                        m_conitk_numeric_02.AddView("itk_numeric_02", true, "numeric", string.Empty, oContext.GetContextValue("SCT_ITKPR_2_PRECISION"));
+                        m_conitk_numeric_03.AddView("itk_numeric_03", true, "numeric", string.Empty, oContext.GetContextValue("SCT_ITKPR_3_PRECISION"));
+                        m_conitk_numeric_04.AddView("itk_numeric_04", true, "numeric", string.Empty, oContext.GetContextValue("SCT_ITKPR_4_PRECISION"));
                         m_conitk_select_link.AddView("itk_select_link", true, "char", string.Empty, string.Empty);
                         m_conitk_select_link.AddView("itk_select_link_hv", false, "char", string.Empty, string.Empty);
                         m_conitk_text_01.AddView("itk_text_01", true, "char", string.Empty, string.Empty);

@@ -32,11 +32,11 @@ namespace empincrtseco
 				// "SessionManager". Outside a request HttpContext.Current is null, and if the key
 				// is absent the cast yields null. Both cases end in a NullReferenceException,
 				// which the catch logs and rethrows as a plain Exception.
-				ISessionManager lSessionManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+				ISessionManager oSessionManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
 				// The executor is fetched before any name is tested, so even an unknown name needs
 				// a live session. Without one, the logged message is about a null reference, not
 				// "Invalid Service".
-				IServiceExecutor lServiceExecutor = lSessionManager.GetServiceExecutor();
+				IServiceExecutor lServiceExecutor = oSessionManager.GetServiceExecutor();
 				// The name is lowered before the comparison, so "EI_CPRA_SRV_TGJWS" and
 				// "ei_cpra_srv_tgjws" both land here. Every literal in this chain is lower case,
 				// so a new branch must also be written in lower case or it can never match. A null

@@ -22,7 +22,7 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 	{
 	try
 		{
-		XmlDocument ndocXmlInput = nodeScreenInfo.OwnerDocument;
+		XmlDocument xmldoc = nodeScreenInfo.OwnerDocument;
 		XmlElement oControlDefinitionNode;
 		XmlElement oIIAttribsNode;
 		XmlElement oClusterInfo;
@@ -40,7 +40,7 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 		oContext = oSessionManager.GetContextObject();
 		oAuthorizeArea = oSessionManager.GetAuthorizedInfoObject();
 
-		oControlDefinitionNode = ndocXmlInput.CreateElement("ii");
+		oControlDefinitionNode = xmldoc.CreateElement("ii");
 		nodeScreenInfo.AppendChild(oControlDefinitionNode);
 		//display the generic properties of the screen
 		oControlDefinitionNode.SetAttribute("dst","0");
@@ -76,14 +76,14 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 			//Launch Staus and Dynamic Task
 
 			if (oDlink != null) {
-			System.Collections.Hashtable item = oDlink.GetIlboTasks("HRMSEMPIN","empincrtseco","empinsecomosecas1m" ,((string)oContext.GetContextValue("SCT_LOGINLANGID")).ToString() ,"");
-					if ((item != null) && (item.Count > 0))
+			System.Collections.Hashtable htIlboTasks = oDlink.GetIlboTasks("HRMSEMPIN","empincrtseco","empinsecomosecas1m" ,((string)oContext.GetContextValue("SCT_LOGINLANGID")).ToString() ,"");
+					if ((htIlboTasks != null) && (htIlboTasks.Count > 0))
 					{
 					// The array is one longer than the task count and the keys are copied from
 					// index 1. This makes the list item indexes start at 1, and slot 0 stays
 					// unused. For example, 3 tasks give an array of 4, and items 1 to 3 are added.
-					var keyValues = new string[item.Count+1];
-					item.Keys.CopyTo(keyValues,1);
+					var keyValues = new string[htIlboTasks.Count+1];
+					htIlboTasks.Keys.CopyTo(keyValues,1);
 
 					for(int n = keyValues.Length, i =1;i<n;i++)
 					{
@@ -91,7 +91,7 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 	// hashtable value at the same index.
 	m_conitk_select_link.AddListItem("itk_select_link_hv",i,keyValues[i].ToString());
 
-	m_conitk_select_link.AddListItem("itk_select_link",i,item[keyValues[i]].ToString());					}
+	m_conitk_select_link.AddListItem("itk_select_link",i,htIlboTasks[keyValues[i]].ToString());					}
 					}
 XmlNode dlinkNode = oDlink.GetIlboTaskData("HRMSEMPIN","empincrtseco","empinsecomosecas1m" ,((string)oContext.GetContextValue("SCT_LOGINLANGID")).ToString() ,"");
 if(dlinkNode != null){
@@ -106,7 +106,7 @@ nodeScreenInfo.AppendChild(dlink);
 			}
 
 		//Display Cluster Information
-		oClusterInfo = ndocXmlInput.CreateElement("dti");
+		oClusterInfo = xmldoc.CreateElement("dti");
 		// The "dti" element is always appended, even when no tab is hidden, so the client always
 		// finds the cluster section.
 		nodeScreenInfo.AppendChild(oClusterInfo);
@@ -116,11 +116,11 @@ nodeScreenInfo.AppendChild(dlink);
 			{
 			// A "t" entry names a tab the user may not navigate to, so that tab is removed from
 			// the page.
-			oACNode = ndocXmlInput.CreateElement("t");
+			oACNode = xmldoc.CreateElement("t");
 			oACNode.SetAttribute("n","EMPINCSecoLJoVe");
 			oClusterInfo.AppendChild(oACNode);
 			}
-		oCINode = ndocXmlInput.CreateElement("ci");
+		oCINode = xmldoc.CreateElement("ci");
 		nodeScreenInfo.AppendChild(oCINode);
 		//Update State - Data from Database
 		ctrlState.UpdateTaskDataState("empinsecomosecas1m",sTabName, string.Empty, "USER", ref nodeScreenInfo);
@@ -243,9 +243,9 @@ nodeScreenInfo.AppendChild(dlink);
 		try{
 
 			string sStateValue = string.Empty;
-			MLLaunchState State = new MLLaunchState();
-			sStateValue = State.GetLaunchContent("HRMSEMPIN","empincrtseco","empinsecomosecas1m",sTabName,null);
-			State.Clear();
+			MLLaunchState oMLLaunchState = new MLLaunchState();
+			sStateValue = oMLLaunchState.GetLaunchContent("HRMSEMPIN","empincrtseco","empinsecomosecas1m",sTabName,null);
+			oMLLaunchState.Clear();
 			if (string.IsNullOrEmpty(sStateValue))
 				{
 				// An empty string makes the "st" element be appended empty, so it is present even
@@ -257,16 +257,16 @@ nodeScreenInfo.AppendChild(dlink);
 			nodeScreenInfo.AppendChild(stateLaunch);
 			//GlossaryStart
 			string sGlossaryContent = string.Empty;
-			Glossary gltemp1 = new Glossary();
-			sGlossaryContent = gltemp1.GetGlossaryContent("HRMSEMPIN","empincrtseco","empinsecomosecas1m",sTabName,(string)oContext.GetContextValue("SCT_LOGINLANGID"),null);
-			gltemp1.Clear();
+			Glossary oGlossary = new Glossary();
+			sGlossaryContent = oGlossary.GetGlossaryContent("HRMSEMPIN","empincrtseco","empinsecomosecas1m",sTabName,(string)oContext.GetContextValue("SCT_LOGINLANGID"),null);
+			oGlossary.Clear();
 			// The glossary, control extension and data-driven task elements are appended only when
 			// their content is non-empty.
 			if (!string.IsNullOrEmpty(sGlossaryContent))
 				{
-				XmlElement elGlossary1 = nodeScreenInfo.OwnerDocument.CreateElement("glossary");
-				elGlossary1.InnerXml = sGlossaryContent;
-				nodeScreenInfo.AppendChild(elGlossary1);
+				XmlElement elGlossary = nodeScreenInfo.OwnerDocument.CreateElement("glossary");
+				elGlossary.InnerXml = sGlossaryContent;
+				nodeScreenInfo.AppendChild(elGlossary);
 				}
 			//GlossaryEnd
 //ControlExtensions
@@ -279,12 +279,12 @@ if (!string.IsNullOrEmpty(sCEStatus))
 	nodeScreenInfo.AppendChild(elControlExtensions);
 	}
 //DataDrivenTasks
-string DDTstatus = string.Empty;
-DDTstatus = oDDTask.GetDDTDetails("1","HRMSEMPIN","empincrtseco","empinsecomosecas1m");
-if (!string.IsNullOrEmpty(DDTstatus))
+string sDDTContent = string.Empty;
+sDDTContent = oDDTask.GetDDTDetails("1","HRMSEMPIN","empincrtseco","empinsecomosecas1m");
+if (!string.IsNullOrEmpty(sDDTContent))
 	{
 	XmlElement elDDT = nodeScreenInfo.OwnerDocument.CreateElement("ddt");
-	elDDT.InnerXml = DDTstatus;
+	elDDT.InnerXml = sDDTContent;
 	nodeScreenInfo.AppendChild(elDDT);
 	}
 			}

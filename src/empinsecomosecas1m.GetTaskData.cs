@@ -18,15 +18,14 @@ namespace empincrtseco {
 		/// rethrown wrapped, with the original exception as the inner exception.
 		/// </summary>
 		public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo) {
-			string s = string.Empty;
 			XmlDocument doc = new XmlDocument();
 			try
 			{
 			    // The session must hold an ISessionManager under "SessionManager". If the entry is
 			    // missing, the cast yields null and the next line throws a NullReferenceException.
 			    // The catch block below reports it like any other failure.
-			    ISessionManager sessionInformation =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-			    Ramco.VW.RT.Web.Core.IContext localSystemContainer = sessionInformation.GetContextObject();
+			    ISessionManager oSessionManager =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+			    Ramco.VW.RT.Web.Core.IContext oContext = oSessionManager.GetContextObject();
 			    XmlDocument rootDoc = nodeScreenInfo.OwnerDocument;
 				// The "ci" element is appended before the tab name is checked and before any field
 				// is rendered. So a call that fails still leaves an empty or partly filled "ci"
@@ -42,7 +41,7 @@ namespace empincrtseco {
 			    ctrlState.UpdateTaskDataState("empinsecomosecas1m",sTabName,sTaskName,"USER",ref nodeScreenInfo);
 			    
 			
-				s= sTabName.ToLower();   
+				sTabName.ToLower();
 			// The task name is lower-cased before matching, so callers may pass any casing. The
 			// case labels must stay all lower case or they never match. An unknown task name hits
 			// default and renders nothing, but no exception is thrown and the extensions below

@@ -22,11 +22,11 @@ namespace empincrtseco
     	public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
 		{
 			sTargetURL = string.Empty;
-			string	isrtqrynm, isrtqryprmfldr, isrtqrycrtfldr;
-			isrtqrynm	= string.Empty;
-			isrtqryprmfldr	= string.Empty;
-			isrtqrycrtfldr = string.Empty;
-			long isubrid;
+			string	sReportID, sReportParamValue, sReportPath;
+			sReportID	= string.Empty;
+			sReportParamValue	= string.Empty;
+			sReportPath = string.Empty;
+			long lLinkID;
 			bool bTaskSucceeded;
 			IDataBroker iDataBroker;
 			IScreenObjectLauncher iScreenObjLauncher;
@@ -49,7 +49,7 @@ namespace empincrtseco
 					SetContextValue("ICT_DYNAMIC_EVENTNAME", string.Empty);
 				}
 
-				isubrid = 0;
+				lLinkID = 0;
 				bTaskSucceeded = false;
 				// Every collaborator comes from the session's manager, so this needs a live HTTP
 				// session that holds "SessionManager". Without one the cast or the next call
@@ -58,7 +58,7 @@ namespace empincrtseco
 				iDataBroker = iSessionManager.GetDataBroker();
 				iScreenObjLauncher = iSessionManager.GetScreenObjectLauncher();
 				iMessageObject = iSessionManager.GetMessageObject();
-				iReportManager = (IReportManager)(object)iSessionManager.GetContextObject();
+				iReportManager = (IReportManager)iSessionManager.GetContextObject();
 				iContext = iSessionManager.GetContextObject();
 				switch(sEventName)
 				{
@@ -67,20 +67,20 @@ namespace empincrtseco
 						// The task type is recorded before the service runs, so the context shows
 						// LINK, UI, TRANS or HELP even when the service then fails.
 						iContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "ezreports", "ezreports", "12429");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "ezreports", "ezreports", "12429");
 						// Fills the three ref strings with the report id, parameter values and
 						// path for this screen and event details. They start empty, so they stay
 						// empty if nothing is filled in.
-						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtseco", "empinsecomosecas1m", sEventDetails, ref isrtqrynm, ref isrtqryprmfldr, ref isrtqrycrtfldr);
+						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtseco", "empinsecomosecas1m", sEventDetails, ref sReportID, ref sReportParamValue, ref sReportPath);
 						// The values are written into the screen's controls before the PUSH
 						// subscriptions below, because PUSH sends whatever the named control holds
 						// to the report screen.
-						m_contxtreportid.SetControlValue("txtreportid", isrtqrynm);
-						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", isrtqryprmfldr);
-						m_contxtreportpath.SetControlValue("txtreportpath", isrtqrycrtfldr);
-						iDataBroker.SubscribeData(isubrid, "reportid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportid", "txtreportid");
-						iDataBroker.SubscribeData(isubrid, "reportparamvalue", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportparamvalue", "txtreportparamvalue");
-						iDataBroker.SubscribeData(isubrid, "reportpath", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportpath", "txtreportpath");
+						m_contxtreportid.SetControlValue("txtreportid", sReportID);
+						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", sReportParamValue);
+						m_contxtreportpath.SetControlValue("txtreportpath", sReportPath);
+						iDataBroker.SubscribeData(lLinkID, "reportid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportid", "txtreportid");
+						iDataBroker.SubscribeData(lLinkID, "reportparamvalue", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportparamvalue", "txtreportparamvalue");
+						iDataBroker.SubscribeData(lLinkID, "reportpath", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtreportpath", "txtreportpath");
 						// Opens the report viewer under the link subscribed above. Success is set
 						// only after the launch returns a URL without throwing.
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("ezreports", "ezreports", "empincrtseco", "empinsecomosecas1m", sControlID);
@@ -221,24 +221,24 @@ namespace empincrtseco
 						{
 							return false;
 						}
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "orgstcredphp", "orgstdphpothlpdphr", "1338");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "orgstcredphp", "orgstdphpothlpdphr", "1338");
 
 						// PUSH entries send this screen's values into the department lookup. The
 						// PULL entries below bring the chosen cost center and department back into
 						// the matching controls.
-						iDataBroker.SubscribeData(isubrid, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
-						iDataBroker.SubscribeData(isubrid, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
-						iDataBroker.SubscribeData(isubrid, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
-						iDataBroker.SubscribeData(isubrid, "hdnorguntcd", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
-						iDataBroker.SubscribeData(isubrid, "hdntextcontrol1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
-						iDataBroker.SubscribeData(isubrid, "hdntextcontrol2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
-						iDataBroker.SubscribeData(isubrid, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
+						iDataBroker.SubscribeData(lLinkID, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
+						iDataBroker.SubscribeData(lLinkID, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
+						iDataBroker.SubscribeData(lLinkID, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
+						iDataBroker.SubscribeData(lLinkID, "hdnorguntcd", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
+						iDataBroker.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
 						// Values sent back by the lookup land in these controls, so renaming a
 						// control breaks the hand-back without any error here.
-						iDataBroker.SubscribeData(isubrid, "mlcostcentercode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbocostcentercode", "cilbocostcentercode");
-						iDataBroker.SubscribeData(isubrid, "mlcostcenterdesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbocostcenterdesc", "cilbocostcenterdesc");
-						iDataBroker.SubscribeData(isubrid, "mldeptcode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbodepartmentcode", "cilbodepartmentcode");
-						iDataBroker.SubscribeData(isubrid, "mldeptdesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
+						iDataBroker.SubscribeData(lLinkID, "mlcostcentercode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbocostcentercode", "cilbocostcentercode");
+						iDataBroker.SubscribeData(lLinkID, "mlcostcenterdesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbocostcenterdesc", "cilbocostcenterdesc");
+						iDataBroker.SubscribeData(lLinkID, "mldeptcode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbodepartmentcode", "cilbodepartmentcode");
+						iDataBroker.SubscribeData(lLinkID, "mldeptdesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
 
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("orgstcredphp", "orgstdphpothlpdphr", "empincrtseco", "empinsecomosecas1m", sControlID);
 						break;
@@ -253,27 +253,27 @@ namespace empincrtseco
 						{
 							return false;
 						}
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrhlphjob", "utstrhjobepselchlp", "1324");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrhlphjob", "utstrhjobepselchlp", "1324");
 
-						iDataBroker.SubscribeData(isubrid, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
-						iDataBroker.SubscribeData(isubrid, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
-						iDataBroker.SubscribeData(isubrid, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
+						iDataBroker.SubscribeData(lLinkID, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
+						iDataBroker.SubscribeData(lLinkID, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
+						iDataBroker.SubscribeData(lLinkID, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
 						// The first name in each pair belongs to the job lookup and the last two
 						// to this screen. Here the lookup spells hdntextcntrl1 and hdntextcntrl2
 						// while the controls stay hdntextcontrol1 and hdntextcontrol2.
-						iDataBroker.SubscribeData(isubrid, "hdntextcntrl1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
-						iDataBroker.SubscribeData(isubrid, "hdntextcntrl2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
-						iDataBroker.SubscribeData(isubrid, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
-						iDataBroker.SubscribeData(isubrid, "jobcode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobcode", "cilbojobcode");
-						iDataBroker.SubscribeData(isubrid, "jobdescription", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobfamilydesc", "cilbojobfamilydesc");
-						iDataBroker.SubscribeData(isubrid, "jobleveldesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobleveldesc", "cilbojobleveldesc");
-						iDataBroker.SubscribeData(isubrid, "jobtitle", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobdesc", "cilbojobdesc");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcntrl1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcntrl2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
+						iDataBroker.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
+						iDataBroker.SubscribeData(lLinkID, "jobcode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobcode", "cilbojobcode");
+						iDataBroker.SubscribeData(lLinkID, "jobdescription", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobfamilydesc", "cilbojobfamilydesc");
+						iDataBroker.SubscribeData(lLinkID, "jobleveldesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobleveldesc", "cilbojobleveldesc");
+						iDataBroker.SubscribeData(lLinkID, "jobtitle", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbojobdesc", "cilbojobdesc");
 						// Launch context, employment unit description and unit id are sent only to
 						// the job lookup. The only things it returns are the job code, job family,
 						// level and title.
-						iDataBroker.SubscribeData(isubrid, "launchcontext", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnlaunchcontext", "hdnlaunchcontext");
-						iDataBroker.SubscribeData(isubrid, "oudesc", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilboemploymentunit", "cilboemploymentunit");
-						iDataBroker.SubscribeData(isubrid, "ouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
+						iDataBroker.SubscribeData(lLinkID, "launchcontext", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnlaunchcontext", "hdnlaunchcontext");
+						iDataBroker.SubscribeData(lLinkID, "oudesc", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilboemploymentunit", "cilboemploymentunit");
+						iDataBroker.SubscribeData(lLinkID, "ouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
 
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("utstrhlphjob", "utstrhjobepselchlp", "empincrtseco", "empinsecomosecas1m", sControlID);
 						break;
@@ -288,16 +288,16 @@ namespace empincrtseco
 						{
 							return false;
 						}
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrhlpposn", "utstrposnephelppos", "1914");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrhlpposn", "utstrposnephelppos", "1914");
 
 						// The position lookup sends back only the position code and description.
-						iDataBroker.SubscribeData(isubrid, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
-						iDataBroker.SubscribeData(isubrid, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
-						iDataBroker.SubscribeData(isubrid, "hdntextcntrl1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
-						iDataBroker.SubscribeData(isubrid, "hdntextcntrl2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
-						iDataBroker.SubscribeData(isubrid, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
-						iDataBroker.SubscribeData(isubrid, "positioncode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbopositioncode", "cilbopositioncode");
-						iDataBroker.SubscribeData(isubrid, "positiondesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbopositiondesc", "cilbopositiondesc");
+						iDataBroker.SubscribeData(lLinkID, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
+						iDataBroker.SubscribeData(lLinkID, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcntrl1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcntrl2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
+						iDataBroker.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
+						iDataBroker.SubscribeData(lLinkID, "positioncode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbopositioncode", "cilbopositioncode");
+						iDataBroker.SubscribeData(lLinkID, "positiondesc", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbopositiondesc", "cilbopositiondesc");
 
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("utstrhlpposn", "utstrposnephelppos", "empincrtseco", "empinsecomosecas1m", sControlID);
 						break;
@@ -309,27 +309,27 @@ namespace empincrtseco
 						iContext.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
 						// The supervisor lookup runs no service before it opens, so it cannot fail
 						// at that step. Success is therefore set by hand after the launch.
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "empinhpempl", "empinempothlpem1", "1334");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "empinhpempl", "empinempothlpem1", "1334");
 									
 						// This lookup gets both csou and hdnouid from the hdnouid control.
-						iDataBroker.SubscribeData(isubrid, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
-						iDataBroker.SubscribeData(isubrid, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
-						iDataBroker.SubscribeData(isubrid, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
-						iDataBroker.SubscribeData(isubrid, "hdnouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
-						iDataBroker.SubscribeData(isubrid, "hdntextcontrol1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
-						iDataBroker.SubscribeData(isubrid, "hdntextcontrol2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
-						iDataBroker.SubscribeData(isubrid, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
+						iDataBroker.SubscribeData(lLinkID, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
+						iDataBroker.SubscribeData(lLinkID, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
+						iDataBroker.SubscribeData(lLinkID, "hdnguid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnguid", "hdnguid");
+						iDataBroker.SubscribeData(lLinkID, "hdnouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnouid", "hdnouid");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcontrol1", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol1", "hdntextcontrol1");
+						iDataBroker.SubscribeData(lLinkID, "hdntextcontrol2", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntextcontrol2", "hdntextcontrol2");
+						iDataBroker.SubscribeData(lLinkID, "hdntimestamp", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdntimestamp", "hdntimestamp");
 						// The chosen supervisor's assignment number, department, code, name, job
 						// and position come back into the supervisor controls.
-						iDataBroker.SubscribeData(isubrid, "mlassignmentno", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprassgnno", "cilbosuprassgnno");
-						iDataBroker.SubscribeData(isubrid, "mldepartment", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprdepartment", "cilbosuprdepartment");
-						iDataBroker.SubscribeData(isubrid, "mlemployeecode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprcode", "cilbosuprcode");
-						iDataBroker.SubscribeData(isubrid, "mlemployeename", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprname", "cilbosuprname");
-						iDataBroker.SubscribeData(isubrid, "mljob", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprjob", "cilbosuprjob");
-						iDataBroker.SubscribeData(isubrid, "mlposition", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprposition", "cilbosuprposition");
+						iDataBroker.SubscribeData(lLinkID, "mlassignmentno", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprassgnno", "cilbosuprassgnno");
+						iDataBroker.SubscribeData(lLinkID, "mldepartment", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprdepartment", "cilbosuprdepartment");
+						iDataBroker.SubscribeData(lLinkID, "mlemployeecode", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprcode", "cilbosuprcode");
+						iDataBroker.SubscribeData(lLinkID, "mlemployeename", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprname", "cilbosuprname");
+						iDataBroker.SubscribeData(lLinkID, "mljob", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprjob", "cilbosuprjob");
+						iDataBroker.SubscribeData(lLinkID, "mlposition", FlowAttribute.PULL, false, "empinsecomosecas1m", "cilbosuprposition", "cilbosuprposition");
 								
 						// Time format is sent to this lookup along with the date format.
-						iDataBroker.SubscribeData(isubrid, "timeformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbotimeformat", "cilbotimeformat");
+						iDataBroker.SubscribeData(lLinkID, "timeformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbotimeformat", "cilbotimeformat");
 									
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("empinhpempl", "empinempothlpem1", "empincrtseco", "empinsecomosecas1m", sControlID);
 						bTaskSucceeded = true;
@@ -348,15 +348,15 @@ namespace empincrtseco
 						{
 							return false;
 						}
-						isubrid = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrvewvjob", "utstrvjobmoviewjob", "1561");
+						lLinkID = iDataBroker.SubscribeLink("empincrtseco", "empinsecomosecas1m", "utstrvewvjob", "utstrvjobmoviewjob", "1561");
 
-						iDataBroker.SubscribeData(isubrid, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
-						iDataBroker.SubscribeData(isubrid, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
+						iDataBroker.SubscribeData(lLinkID, "csou", FlowAttribute.PUSH, false, "empinsecomosecas1m", "txtcsou", "txtcsou");
+						iDataBroker.SubscribeData(lLinkID, "dateformat", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbodateformat", "cilbodateformat");
 						// The job view receives its unit id from the hdnuntou control, not
 						// hdnouid. The job code is sent as PUSH only, so nothing comes back from
 						// that screen.
-						iDataBroker.SubscribeData(isubrid, "hdnouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnuntou", "hdnuntou");
-						iDataBroker.SubscribeData(isubrid, "jobcode", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbojobcode", "cilbojobcode");
+						iDataBroker.SubscribeData(lLinkID, "hdnouid", FlowAttribute.PUSH, false, "empinsecomosecas1m", "hdnuntou", "hdnuntou");
+						iDataBroker.SubscribeData(lLinkID, "jobcode", FlowAttribute.PUSH, false, "empinsecomosecas1m", "cilbojobcode", "cilbojobcode");
 
 						sTargetURL = iScreenObjLauncher.LaunchScreenObject("utstrvewvjob", "utstrvjobmoviewjob", "empincrtseco", "empinsecomosecas1m", sControlID);
 						break;

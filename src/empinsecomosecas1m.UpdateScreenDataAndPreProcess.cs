@@ -670,7 +670,7 @@ namespace empincrtseco
 				{
 					// Whatever htContextItems yields for an unknown name is returned as it is. The
 					// caller must handle a missing entry.
-					return (Object) htContextItems[(Object) sContextName];
+					return htContextItems[sContextName];
 				}
 				if(sContextName == "ICT_PARENTCOMPONENT")
 				{
@@ -707,7 +707,7 @@ namespace empincrtseco
 				{
 					// Assigning through the indexer replaces an existing entry, so setting the
 					// same name again keeps only the last value.
-					htContextItems[(Object) sContextName] = sContextValue;
+					htContextItems[sContextName] = sContextValue;
 				}
 				if(sContextName == "ICT_PARENTCOMPONENT")
 				{
